@@ -1,0 +1,133 @@
+namespace Dorsazo.UserControls {
+	partial class BodyMeasurementControl {
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing) {
+			if (disposing && (components != null)) {
+                components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent() {
+            this.contentPanel = new System.Windows.Forms.Panel();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.ghBodyMeasurement = new Dorsazo.Components.GradientHeaderStrip();
+            this.tsbtnToggleSize = new System.Windows.Forms.ToolStripButton();
+            this.tslblBodyMeasurement = new System.Windows.Forms.ToolStripLabel();
+            this.contentPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.ghBodyMeasurement.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // contentPanel
+            // 
+            this.contentPanel.AutoSize = true;
+            this.contentPanel.BackColor = System.Drawing.Color.White;
+            this.contentPanel.Controls.Add(this.dataGridView1);
+            this.contentPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contentPanel.Location = new System.Drawing.Point(0, 25);
+            this.contentPanel.Name = "contentPanel";
+            this.contentPanel.Size = new System.Drawing.Size(401, 119);
+            this.contentPanel.TabIndex = 1;
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AllowUserToResizeRows = false;
+            this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.dataGridView1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dataGridView1.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.ColumnHeadersVisible = false;
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.dataGridView1.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.Size = new System.Drawing.Size(401, 119);
+            this.dataGridView1.TabIndex = 0;
+            this.dataGridView1.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_RowEnter);
+            this.dataGridView1.MouseEnter += new System.EventHandler(this.dataGridView1_MouseEnter);
+            this.dataGridView1.MouseLeave += new System.EventHandler(this.dataGridView1_MouseLeave);
+            this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick_1);
+            // 
+            // ghBodyMeasurement
+            // 
+            this.ghBodyMeasurement.EndColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.ghBodyMeasurement.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.ghBodyMeasurement.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbtnToggleSize,
+            this.tslblBodyMeasurement});
+            this.ghBodyMeasurement.Location = new System.Drawing.Point(0, 0);
+            this.ghBodyMeasurement.Name = "ghBodyMeasurement";
+            this.ghBodyMeasurement.Size = new System.Drawing.Size(401, 25);
+            this.ghBodyMeasurement.StartColor = System.Drawing.Color.Gray;
+            this.ghBodyMeasurement.TabIndex = 0;
+            this.ghBodyMeasurement.Text = "gradientHeaderStrip1";
+            // 
+            // tsbtnToggleSize
+            // 
+            this.tsbtnToggleSize.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsbtnToggleSize.Image = global::Dorsazo.Localize.expand2;
+            this.tsbtnToggleSize.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnToggleSize.Name = "tsbtnToggleSize";
+            this.tsbtnToggleSize.Size = new System.Drawing.Size(23, 22);
+            this.tsbtnToggleSize.Text = "toolStripButton1";
+            this.tsbtnToggleSize.ToolTipText = "Click to view measurements";
+            this.tsbtnToggleSize.MouseEnter += new System.EventHandler(this.tsbtnToggleSize_MouseEnter);
+            this.tsbtnToggleSize.Click += new System.EventHandler(this.tsbtnToggleSize_Click);
+            // 
+            // tslblBodyMeasurement
+            // 
+            this.tslblBodyMeasurement.Name = "tslblBodyMeasurement";
+            this.tslblBodyMeasurement.Size = new System.Drawing.Size(37, 22);
+            this.tslblBodyMeasurement.Text = "[Text]";
+            // 
+            // BodyMeasurementControl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Controls.Add(this.contentPanel);
+            this.Controls.Add(this.ghBodyMeasurement);
+            this.Margin = new System.Windows.Forms.Padding(0, 0, 3, 3);
+            this.MinimumSize = new System.Drawing.Size(300, 28);
+            this.Name = "BodyMeasurementControl";
+            this.Size = new System.Drawing.Size(401, 144);
+            this.Load += new System.EventHandler(this.BodyMeasurementControl_Load);
+            this.contentPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ghBodyMeasurement.ResumeLayout(false);
+            this.ghBodyMeasurement.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+		}
+
+		#endregion
+        private Dorsazo.Components.GradientHeaderStrip ghBodyMeasurement;
+        private System.Windows.Forms.ToolStripButton tsbtnToggleSize;
+        private System.Windows.Forms.ToolStripLabel tslblBodyMeasurement;
+        private System.Windows.Forms.Panel contentPanel;
+        private System.Windows.Forms.DataGridView dataGridView1;
+	}
+}
