@@ -1,13 +1,21 @@
 using System;
-using System.Data.SqlClient;
+using System.Diagnostics;
 
 namespace Dorsazo.Common
 {
 	/// <summary>
-	/// Writes errors to the Windows event log under the "Dorsazo Online" source with event id 1234.
+	/// Writes errors to the event log under the "Dorsazo" source with event id 1234.
 	/// </summary>
-	public class LogError
+	public sealed class LogError
 	{ 
+        private const string c_EventSource = "Dorsazo";
+        private const string c_LogName = "Application";
+
+        /// <summary>
+        /// This method will write the error message in the event log.
+        /// The Event Source in the window event log will be "Dorsazo".
+        /// </summary>
+        /// <param name="errorMessage">Error message.</param>
 		public static void Write (String errorMessage)
 		{
 			LogError lg = new LogError();
@@ -22,8 +30,21 @@ namespace Dorsazo.Common
 			System.Diagnostics.StackFrame frame = new System.Diagnostics.StackFrame(1);
 			string strCallingMethod = frame.GetMethod().Name;
 			string classname = frame.GetMethod().ReflectedType.Name;
-			System.Diagnostics.EventLog.WriteEntry("Dorsazo Online","Error in Class "+classname+" - Calling Method: "+strCallingMethod+"\r\nDetails: "+errorMessage,
-				System.Diagnostics.EventLogEntryType.Error,1234);
+            try
+            {
+                if (!EventLog.SourceExists(c_EventSource))
+                {
+                    // The event source does not exist. So create it.
+                    EventLog.CreateEventSource(c_EventSource, c_LogName);
+                }
+                EventLog eventLog = new EventLog(c_LogName);
+                eventLog.Source = c_EventSource;
+                eventLog.WriteEntry("Error in Class "+classname+" - Calling Method: "+strCallingMethod+"\r\nDetails: "+errorMessage,
+				    EventLogEntryType.Error,1234);
+            }
+            catch
+            {
+            }
 		}
 		//End of WriteErrorLog()
 	}

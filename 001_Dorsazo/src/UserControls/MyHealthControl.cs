@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Reflection;
 
-using Dorsazo.Reports;
 using Dorsazo.Common;
 using Dorsazo.DataWs;
 using Dorsazo.Components;
