@@ -7,8 +7,6 @@ namespace Dorsazo.Common
 	public delegate void ExerciseSelectedEventHandler(object sender, ExerciseSelectedEventArgs e);
 	public delegate void ExercisePlayPodcasteventHandler(object sender, ExerciseplayPodcastEventArgs e);
 	public delegate void ExerciseNotAvailableEventHandler(object sender, ExerciseNotAvailableEventArgs e);
-	public delegate void MyHealthEventHandler(object sender, MyHealthEventArgs e);
-	public delegate void MyHealthLinkEventHandler(object sender, MyHealthEventArgs e);
 	public delegate void LookUpTablesDataAvailableEventHandler(object sender, DataAvailableEventArgs e);
 	public delegate void ProgramsDataAvailableEventHandler(object sender, DataAvailableEventArgs e);
 	public delegate void DataUpdatedEventHandler(object sender, DataUpdatedEventArgs e);
