@@ -39,7 +39,7 @@ namespace Dorsazo
 
                 // The proxy is set up from the security service's own URL scheme, because it can
                 // differ from the data service's scheme.
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(securityService.Url).Scheme, proxyInformation);
+                securityService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(securityService.Url).Scheme, proxyInformation);
                 m_Ticket = securityService.GetAuthorizationTicket(proxyInformation.EncryptedEmail,
                     proxyInformation.EncryptedPassword);
             }
@@ -76,7 +76,7 @@ namespace Dorsazo
                 // GetAuthorizationTicket reads the encrypted credentials from this field, so the
                 // assignment has to come first.
                 proxyInformation = (ProxyInformation)payload.DataDefinition.AssociatedRequestData;
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);
+                dataService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);
 
                 DataLayerResult result = GetAuthorizationTicket();
                 // When sign-in fails, dataRetrieved stays null and that null is what gets passed
@@ -125,7 +125,7 @@ namespace Dorsazo
             {
                 DataService dataService = new DataService();
                 proxyInformation = (ProxyInformation)payload.DataDefinition.AssociatedRequestData;
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);
+                dataService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);
 
                 DataLayerResult result = GetAuthorizationTicket();
                 if (result == DataLayerResult.Success)
@@ -173,7 +173,7 @@ namespace Dorsazo
                 DataSetPrograms dataSet = (DataSetPrograms)data.Data;
                 DataService dataService = new DataService();
                 proxyInformation = (ProxyInformation)data.ProxyInfo;
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);                
+                dataService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);                
 
                 DataLayerResult result = GetAuthorizationTicket();
                 // If sign-in fails, no upload happens and the payload comes back with no failure

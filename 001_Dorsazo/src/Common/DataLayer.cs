@@ -74,7 +74,7 @@ namespace Dorsazo.Common
             try
             {
                 DataService ws = new DataService();
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(ws.Url).Scheme, controller.proxyInformation);
+                ws.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(ws.Url).Scheme, controller.proxyInformation);
                 dataSet = ws.GetLookupTables(m_Controller.Ticket, memberId);
                 // A null result is treated as an expired or missing ticket: fetch a new ticket
                 // once and retry once; a second null is an authentication failure.
@@ -135,7 +135,7 @@ namespace Dorsazo.Common
             try
             {
                 DataService ws = new DataService();
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(ws.Url).Scheme, controller.proxyInformation);
+                ws.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(ws.Url).Scheme, controller.proxyInformation);
                 dataSet = ws.GetPrograms(m_Controller.Ticket, memberId);
                 if (dataSet == null)
                 {
@@ -181,7 +181,7 @@ namespace Dorsazo.Common
             try
             {
                 SecurityService svcSecurity = new SecurityService();
-                DynamicWebProxy.GetDynamicWebProxy(new Uri(svcSecurity.Url).Scheme, m_Controller.proxyInformation);
+                svcSecurity.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(svcSecurity.Url).Scheme, m_Controller.proxyInformation);
                 // The new ticket is stored on the controller, so the caller's retry and later
                 // calls use it.
                 m_Controller.Ticket = svcSecurity.GetAuthorizationTicket(m_Controller.proxyInformation.EncryptedEmail, m_Controller.proxyInformation.EncryptedPassword);
