@@ -12,11 +12,1379 @@ namespace Dorsazo.DataWs {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Serializable()]
     public partial class DataSetPrograms : global::System.Data.DataSet {
+        private SuggestedSportDataTable tableSuggestedSport;
+        
+        private SuggestedWorkoutDataTable tableSuggestedWorkout;
+        
+        private MeasurementsDataTable tableMeasurements;
+        
+        private ProgramsDataTable tablePrograms;
+        
+        private SessionsDataTable tableSessions;
+        
+        private ProgramDetailsDataTable tableProgramDetails;
+        
+        private ProgramActualsDataTable tableProgramActuals;
+        
+        private MeasurementActualsDataTable tableMeasurementActuals;
+        
+        private HealthActualsDataTable tableHealthActuals;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetPrograms() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        /// <summary>
+        ///Reads a set serialized in the XML remoting format: the typed tables are built from the
+        ///schema that was written with it, then its rows and row states are read.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetPrograms(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            global::System.Data.DataSet ds = new global::System.Data.DataSet();
+            ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            this.MergeTypedSchema(ds);
+            this.GetSerializationData(info, context);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SuggestedSportDataTable SuggestedSport {
+            get {
+                return this.tableSuggestedSport;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SuggestedWorkoutDataTable SuggestedWorkout {
+            get {
+                return this.tableSuggestedWorkout;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MeasurementsDataTable Measurements {
+            get {
+                return this.tableMeasurements;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProgramsDataTable Programs {
+            get {
+                return this.tablePrograms;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SessionsDataTable Sessions {
+            get {
+                return this.tableSessions;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProgramDetailsDataTable ProgramDetails {
+            get {
+                return this.tableProgramDetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProgramActualsDataTable ProgramActuals {
+            get {
+                return this.tableProgramActuals;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MeasurementActualsDataTable MeasurementActuals {
+            get {
+                return this.tableMeasurementActuals;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HealthActualsDataTable HealthActuals {
+            get {
+                return this.tableHealthActuals;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetPrograms cln = ((DataSetPrograms)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        /// <summary>
+        ///Reads the set from the XML of a web service call: the schema and the diffgram.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            this.Reset();
+            global::System.Data.DataSet ds = new global::System.Data.DataSet();
+            ds.ReadXml(reader);
+            this.MergeTypedSchema(ds);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        /// <summary>
+        ///Adds the tables of a set read without its type as typed tables, then its schema and rows.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void MergeTypedSchema(global::System.Data.DataSet ds) {
+            if ((ds.Tables["SuggestedSport"] != null)) {
+                base.Tables.Add(new SuggestedSportDataTable(ds.Tables["SuggestedSport"]));
+            }
+            if ((ds.Tables["SuggestedWorkout"] != null)) {
+                base.Tables.Add(new SuggestedWorkoutDataTable(ds.Tables["SuggestedWorkout"]));
+            }
+            if ((ds.Tables["Measurements"] != null)) {
+                base.Tables.Add(new MeasurementsDataTable(ds.Tables["Measurements"]));
+            }
+            if ((ds.Tables["Programs"] != null)) {
+                base.Tables.Add(new ProgramsDataTable(ds.Tables["Programs"]));
+            }
+            if ((ds.Tables["Sessions"] != null)) {
+                base.Tables.Add(new SessionsDataTable(ds.Tables["Sessions"]));
+            }
+            if ((ds.Tables["ProgramDetails"] != null)) {
+                base.Tables.Add(new ProgramDetailsDataTable(ds.Tables["ProgramDetails"]));
+            }
+            if ((ds.Tables["ProgramActuals"] != null)) {
+                base.Tables.Add(new ProgramActualsDataTable(ds.Tables["ProgramActuals"]));
+            }
+            if ((ds.Tables["MeasurementActuals"] != null)) {
+                base.Tables.Add(new MeasurementActualsDataTable(ds.Tables["MeasurementActuals"]));
+            }
+            if ((ds.Tables["HealthActuals"] != null)) {
+                base.Tables.Add(new HealthActualsDataTable(ds.Tables["HealthActuals"]));
+            }
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+            this.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableSuggestedSport = ((SuggestedSportDataTable)(base.Tables["SuggestedSport"]));
+            if ((this.tableSuggestedSport != null)) {
+                this.tableSuggestedSport.InitVars();
+            }
+            this.tableSuggestedWorkout = ((SuggestedWorkoutDataTable)(base.Tables["SuggestedWorkout"]));
+            if ((this.tableSuggestedWorkout != null)) {
+                this.tableSuggestedWorkout.InitVars();
+            }
+            this.tableMeasurements = ((MeasurementsDataTable)(base.Tables["Measurements"]));
+            if ((this.tableMeasurements != null)) {
+                this.tableMeasurements.InitVars();
+            }
+            this.tablePrograms = ((ProgramsDataTable)(base.Tables["Programs"]));
+            if ((this.tablePrograms != null)) {
+                this.tablePrograms.InitVars();
+            }
+            this.tableSessions = ((SessionsDataTable)(base.Tables["Sessions"]));
+            if ((this.tableSessions != null)) {
+                this.tableSessions.InitVars();
+            }
+            this.tableProgramDetails = ((ProgramDetailsDataTable)(base.Tables["ProgramDetails"]));
+            if ((this.tableProgramDetails != null)) {
+                this.tableProgramDetails.InitVars();
+            }
+            this.tableProgramActuals = ((ProgramActualsDataTable)(base.Tables["ProgramActuals"]));
+            if ((this.tableProgramActuals != null)) {
+                this.tableProgramActuals.InitVars();
+            }
+            this.tableMeasurementActuals = ((MeasurementActualsDataTable)(base.Tables["MeasurementActuals"]));
+            if ((this.tableMeasurementActuals != null)) {
+                this.tableMeasurementActuals.InitVars();
+            }
+            this.tableHealthActuals = ((HealthActualsDataTable)(base.Tables["HealthActuals"]));
+            if ((this.tableHealthActuals != null)) {
+                this.tableHealthActuals.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetPrograms";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetPrograms.xsd";
+            this.EnforceConstraints = true;
+            this.tableSuggestedSport = new SuggestedSportDataTable();
+            base.Tables.Add(this.tableSuggestedSport);
+            this.tableSuggestedWorkout = new SuggestedWorkoutDataTable();
+            base.Tables.Add(this.tableSuggestedWorkout);
+            this.tableMeasurements = new MeasurementsDataTable();
+            base.Tables.Add(this.tableMeasurements);
+            this.tablePrograms = new ProgramsDataTable();
+            base.Tables.Add(this.tablePrograms);
+            this.tableSessions = new SessionsDataTable();
+            base.Tables.Add(this.tableSessions);
+            this.tableProgramDetails = new ProgramDetailsDataTable();
+            base.Tables.Add(this.tableProgramDetails);
+            this.tableProgramActuals = new ProgramActualsDataTable();
+            base.Tables.Add(this.tableProgramActuals);
+            this.tableMeasurementActuals = new MeasurementActualsDataTable();
+            base.Tables.Add(this.tableMeasurementActuals);
+            this.tableHealthActuals = new HealthActualsDataTable();
+            base.Tables.Add(this.tableHealthActuals);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SuggestedSportDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSuggestedSportId;
+            
+            private global::System.Data.DataColumn columnMemberId;
+            
+            private global::System.Data.DataColumn columnSuggestedSport;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnIsDeleted;
+            
+            private global::System.Data.DataColumn columnIsImplemented;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            public event SuggestedSportRowChangeEventHandler SuggestedSportRowChanging;
+            
+            public event SuggestedSportRowChangeEventHandler SuggestedSportRowChanged;
+            
+            public event SuggestedSportRowChangeEventHandler SuggestedSportRowDeleting;
+            
+            public event SuggestedSportRowChangeEventHandler SuggestedSportRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuggestedSportDataTable() {
+                this.TableName = "SuggestedSport";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SuggestedSportDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SuggestedSportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SuggestedSportIdColumn {
+                get {
+                    return this.columnSuggestedSportId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberIdColumn {
+                get {
+                    return this.columnMemberId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SuggestedSportColumn {
+                get {
+                    return this.columnSuggestedSport;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateCreatedColumn {
+                get {
+                    return this.columnDateCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDeletedColumn {
+                get {
+                    return this.columnIsDeleted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsImplementedColumn {
+                get {
+                    return this.columnIsImplemented;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateModifiedColumn {
+                get {
+                    return this.columnDateModified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuggestedSportRow NewSuggestedSportRow() {
+                return ((SuggestedSportRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SuggestedSportDataTable cln = ((SuggestedSportDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SuggestedSportDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSuggestedSportId = base.Columns["SuggestedSportId"];
+                this.columnMemberId = base.Columns["MemberId"];
+                this.columnSuggestedSport = base.Columns["SuggestedSport"];
+                this.columnDateCreated = base.Columns["DateCreated"];
+                this.columnIsDeleted = base.Columns["IsDeleted"];
+                this.columnIsImplemented = base.Columns["IsImplemented"];
+                this.columnDateModified = base.Columns["DateModified"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSuggestedSportId = new global::System.Data.DataColumn("SuggestedSportId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuggestedSportId);
+                this.columnMemberId = new global::System.Data.DataColumn("MemberId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberId);
+                this.columnSuggestedSport = new global::System.Data.DataColumn("SuggestedSport", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuggestedSport);
+                this.columnDateCreated = new global::System.Data.DataColumn("DateCreated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateCreated);
+                this.columnIsDeleted = new global::System.Data.DataColumn("IsDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDeleted);
+                this.columnIsImplemented = new global::System.Data.DataColumn("IsImplemented", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsImplemented);
+                this.columnDateModified = new global::System.Data.DataColumn("DateModified", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateModified);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_SuggestedSport", new global::System.Data.DataColumn[] {
+                                this.columnSuggestedSportId}, true));
+                this.columnSuggestedSportId.AllowDBNull = false;
+                this.columnSuggestedSportId.Unique = true;
+                this.columnMemberId.AllowDBNull = false;
+                this.columnDateCreated.AllowDBNull = false;
+                this.columnIsDeleted.AllowDBNull = false;
+                this.columnIsImplemented.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SuggestedSportRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SuggestedSportRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SuggestedSportRowChanged != null)) {
+                    this.SuggestedSportRowChanged(this, new SuggestedSportRowChangeEvent(((SuggestedSportRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SuggestedSportRowChanging != null)) {
+                    this.SuggestedSportRowChanging(this, new SuggestedSportRowChangeEvent(((SuggestedSportRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SuggestedSportRowDeleted != null)) {
+                    this.SuggestedSportRowDeleted(this, new SuggestedSportRowChangeEvent(((SuggestedSportRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SuggestedSportRowDeleting != null)) {
+                    this.SuggestedSportRowDeleting(this, new SuggestedSportRowChangeEvent(((SuggestedSportRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SuggestedWorkoutDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSuggestedWorkoutId;
+            
+            private global::System.Data.DataColumn columnMemberId;
+            
+            private global::System.Data.DataColumn columnSuggestedWorkout;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnIsDeleted;
+            
+            private global::System.Data.DataColumn columnIsImplemented;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            public event SuggestedWorkoutRowChangeEventHandler SuggestedWorkoutRowChanging;
+            
+            public event SuggestedWorkoutRowChangeEventHandler SuggestedWorkoutRowChanged;
+            
+            public event SuggestedWorkoutRowChangeEventHandler SuggestedWorkoutRowDeleting;
+            
+            public event SuggestedWorkoutRowChangeEventHandler SuggestedWorkoutRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuggestedWorkoutDataTable() {
+                this.TableName = "SuggestedWorkout";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SuggestedWorkoutDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SuggestedWorkoutDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SuggestedWorkoutIdColumn {
+                get {
+                    return this.columnSuggestedWorkoutId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberIdColumn {
+                get {
+                    return this.columnMemberId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SuggestedWorkoutColumn {
+                get {
+                    return this.columnSuggestedWorkout;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateCreatedColumn {
+                get {
+                    return this.columnDateCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDeletedColumn {
+                get {
+                    return this.columnIsDeleted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsImplementedColumn {
+                get {
+                    return this.columnIsImplemented;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateModifiedColumn {
+                get {
+                    return this.columnDateModified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SuggestedWorkoutRow NewSuggestedWorkoutRow() {
+                return ((SuggestedWorkoutRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SuggestedWorkoutDataTable cln = ((SuggestedWorkoutDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SuggestedWorkoutDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSuggestedWorkoutId = base.Columns["SuggestedWorkoutId"];
+                this.columnMemberId = base.Columns["MemberId"];
+                this.columnSuggestedWorkout = base.Columns["SuggestedWorkout"];
+                this.columnDateCreated = base.Columns["DateCreated"];
+                this.columnIsDeleted = base.Columns["IsDeleted"];
+                this.columnIsImplemented = base.Columns["IsImplemented"];
+                this.columnDateModified = base.Columns["DateModified"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSuggestedWorkoutId = new global::System.Data.DataColumn("SuggestedWorkoutId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuggestedWorkoutId);
+                this.columnMemberId = new global::System.Data.DataColumn("MemberId", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberId);
+                this.columnSuggestedWorkout = new global::System.Data.DataColumn("SuggestedWorkout", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuggestedWorkout);
+                this.columnDateCreated = new global::System.Data.DataColumn("DateCreated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateCreated);
+                this.columnIsDeleted = new global::System.Data.DataColumn("IsDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDeleted);
+                this.columnIsImplemented = new global::System.Data.DataColumn("IsImplemented", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsImplemented);
+                this.columnDateModified = new global::System.Data.DataColumn("DateModified", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateModified);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_SuggestedWorkout", new global::System.Data.DataColumn[] {
+                                this.columnSuggestedWorkoutId}, true));
+                this.columnSuggestedWorkoutId.AllowDBNull = false;
+                this.columnSuggestedWorkoutId.Unique = true;
+                this.columnMemberId.AllowDBNull = false;
+                this.columnDateCreated.AllowDBNull = false;
+                this.columnIsDeleted.AllowDBNull = false;
+                this.columnIsImplemented.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SuggestedWorkoutRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SuggestedWorkoutRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SuggestedWorkoutRowChanged != null)) {
+                    this.SuggestedWorkoutRowChanged(this, new SuggestedWorkoutRowChangeEvent(((SuggestedWorkoutRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SuggestedWorkoutRowChanging != null)) {
+                    this.SuggestedWorkoutRowChanging(this, new SuggestedWorkoutRowChangeEvent(((SuggestedWorkoutRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SuggestedWorkoutRowDeleted != null)) {
+                    this.SuggestedWorkoutRowDeleted(this, new SuggestedWorkoutRowChangeEvent(((SuggestedWorkoutRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SuggestedWorkoutRowDeleting != null)) {
+                    this.SuggestedWorkoutRowDeleting(this, new SuggestedWorkoutRowChangeEvent(((SuggestedWorkoutRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class MeasurementsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnMeasurementID;
+            
+            private global::System.Data.DataColumn columnMemberID;
+            
+            private global::System.Data.DataColumn columnMeasurementTypeID;
+            
+            private global::System.Data.DataColumn columnMeasurementDate;
+            
+            private global::System.Data.DataColumn columnMeasurementValue;
+            
+            private global::System.Data.DataColumn columnMeasurementUnitTypeID;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnBodySectionId;
+            
+            private global::System.Data.DataColumn columnMeasurementActualValue;
+            
+            public event MeasurementsRowChangeEventHandler MeasurementsRowChanging;
+            
+            public event MeasurementsRowChangeEventHandler MeasurementsRowChanged;
+            
+            public event MeasurementsRowChangeEventHandler MeasurementsRowDeleting;
+            
+            public event MeasurementsRowChangeEventHandler MeasurementsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MeasurementsDataTable() {
+                this.TableName = "Measurements";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MeasurementsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected MeasurementsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementIDColumn {
+                get {
+                    return this.columnMeasurementID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberIDColumn {
+                get {
+                    return this.columnMemberID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementTypeIDColumn {
+                get {
+                    return this.columnMeasurementTypeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementDateColumn {
+                get {
+                    return this.columnMeasurementDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementValueColumn {
+                get {
+                    return this.columnMeasurementValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementUnitTypeIDColumn {
+                get {
+                    return this.columnMeasurementUnitTypeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateCreatedColumn {
+                get {
+                    return this.columnDateCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateModifiedColumn {
+                get {
+                    return this.columnDateModified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BodySectionIdColumn {
+                get {
+                    return this.columnBodySectionId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MeasurementActualValueColumn {
+                get {
+                    return this.columnMeasurementActualValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MeasurementsRow NewMeasurementsRow() {
+                return ((MeasurementsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                MeasurementsDataTable cln = ((MeasurementsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new MeasurementsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnMeasurementID = base.Columns["MeasurementID"];
+                this.columnMemberID = base.Columns["MemberID"];
+                this.columnMeasurementTypeID = base.Columns["MeasurementTypeID"];
+                this.columnMeasurementDate = base.Columns["MeasurementDate"];
+                this.columnMeasurementValue = base.Columns["MeasurementValue"];
+                this.columnMeasurementUnitTypeID = base.Columns["MeasurementUnitTypeID"];
+                this.columnDateCreated = base.Columns["DateCreated"];
+                this.columnDateModified = base.Columns["DateModified"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnBodySectionId = base.Columns["BodySectionId"];
+                this.columnMeasurementActualValue = base.Columns["MeasurementActualValue"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMeasurementID = new global::System.Data.DataColumn("MeasurementID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementID);
+                this.columnMemberID = new global::System.Data.DataColumn("MemberID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberID);
+                this.columnMeasurementTypeID = new global::System.Data.DataColumn("MeasurementTypeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementTypeID);
+                this.columnMeasurementDate = new global::System.Data.DataColumn("MeasurementDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementDate);
+                this.columnMeasurementValue = new global::System.Data.DataColumn("MeasurementValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementValue);
+                this.columnMeasurementUnitTypeID = new global::System.Data.DataColumn("MeasurementUnitTypeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementUnitTypeID);
+                this.columnDateCreated = new global::System.Data.DataColumn("DateCreated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateCreated);
+                this.columnDateModified = new global::System.Data.DataColumn("DateModified", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateModified);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnBodySectionId = new global::System.Data.DataColumn("BodySectionId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBodySectionId);
+                this.columnMeasurementActualValue = new global::System.Data.DataColumn("MeasurementActualValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMeasurementActualValue);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_Measurements", new global::System.Data.DataColumn[] {
+                                this.columnMeasurementID}, true));
+                this.columnMeasurementID.AllowDBNull = false;
+                this.columnMeasurementID.Unique = true;
+                this.columnDescription.AllowDBNull = false;
+                this.columnBodySectionId.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MeasurementsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MeasurementsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.MeasurementsRowChanged != null)) {
+                    this.MeasurementsRowChanged(this, new MeasurementsRowChangeEvent(((MeasurementsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.MeasurementsRowChanging != null)) {
+                    this.MeasurementsRowChanging(this, new MeasurementsRowChangeEvent(((MeasurementsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.MeasurementsRowDeleted != null)) {
+                    this.MeasurementsRowDeleted(this, new MeasurementsRowChangeEvent(((MeasurementsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.MeasurementsRowDeleting != null)) {
+                    this.MeasurementsRowDeleting(this, new MeasurementsRowChangeEvent(((MeasurementsRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ProgramsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnProgramID;
+            
+            private global::System.Data.DataColumn columnProgramName;
+            
+            private global::System.Data.DataColumn columnMemberID;
+            
+            private global::System.Data.DataColumn columnSportID;
+            
+            private global::System.Data.DataColumn columnWeekDayStartID;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            private global::System.Data.DataColumn columnIsDeleted;
+            
+            public event ProgramsRowChangeEventHandler ProgramsRowChanging;
+            
+            public event ProgramsRowChangeEventHandler ProgramsRowChanged;
+            
+            public event ProgramsRowChangeEventHandler ProgramsRowDeleting;
+            
+            public event ProgramsRowChangeEventHandler ProgramsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProgramsDataTable() {
+                this.TableName = "Programs";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProgramsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected ProgramsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProgramIDColumn {
+                get {
+                    return this.columnProgramID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProgramNameColumn {
+                get {
+                    return this.columnProgramName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MemberIDColumn {
+                get {
+                    return this.columnMemberID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SportIDColumn {
+                get {
+                    return this.columnSportID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeekDayStartIDColumn {
+                get {
+                    return this.columnWeekDayStartID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateCreatedColumn {
+                get {
+                    return this.columnDateCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateModifiedColumn {
+                get {
+                    return this.columnDateModified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsDeletedColumn {
+                get {
+                    return this.columnIsDeleted;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProgramsRow NewProgramsRow() {
+                return ((ProgramsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProgramsDataTable cln = ((ProgramsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ProgramsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProgramID = base.Columns["ProgramID"];
+                this.columnProgramName = base.Columns["ProgramName"];
+                this.columnMemberID = base.Columns["MemberID"];
+                this.columnSportID = base.Columns["SportID"];
+                this.columnWeekDayStartID = base.Columns["WeekDayStartID"];
+                this.columnDateCreated = base.Columns["DateCreated"];
+                this.columnDateModified = base.Columns["DateModified"];
+                this.columnIsDeleted = base.Columns["IsDeleted"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProgramID = new global::System.Data.DataColumn("ProgramID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProgramID);
+                this.columnProgramName = new global::System.Data.DataColumn("ProgramName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProgramName);
+                this.columnMemberID = new global::System.Data.DataColumn("MemberID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemberID);
+                this.columnSportID = new global::System.Data.DataColumn("SportID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSportID);
+                this.columnWeekDayStartID = new global::System.Data.DataColumn("WeekDayStartID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWeekDayStartID);
+                this.columnDateCreated = new global::System.Data.DataColumn("DateCreated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateCreated);
+                this.columnDateModified = new global::System.Data.DataColumn("DateModified", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateModified);
+                this.columnIsDeleted = new global::System.Data.DataColumn("IsDeleted", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsDeleted);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_Programs", new global::System.Data.DataColumn[] {
+                                this.columnProgramID}, true));
+                this.columnProgramID.AllowDBNull = false;
+                this.columnProgramID.Unique = true;
+                this.columnProgramName.AllowDBNull = false;
+                this.columnMemberID.AllowDBNull = false;
+                this.columnSportID.AllowDBNull = false;
+                this.columnWeekDayStartID.AllowDBNull = false;
+                this.columnDateCreated.AllowDBNull = false;
+                this.columnDateModified.AllowDBNull = false;
+                this.columnIsDeleted.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProgramsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProgramsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ProgramsRowChanged != null)) {
+                    this.ProgramsRowChanged(this, new ProgramsRowChangeEvent(((ProgramsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ProgramsRowChanging != null)) {
+                    this.ProgramsRowChanging(this, new ProgramsRowChangeEvent(((ProgramsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ProgramsRowDeleted != null)) {
+                    this.ProgramsRowDeleted(this, new ProgramsRowChangeEvent(((ProgramsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ProgramsRowDeleting != null)) {
+                    this.ProgramsRowDeleting(this, new ProgramsRowChangeEvent(((ProgramsRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SessionsDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSessionID;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnProgramID;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            public event SessionsRowChangeEventHandler SessionsRowChanging;
+            
+            public event SessionsRowChangeEventHandler SessionsRowChanged;
+            
+            public event SessionsRowChangeEventHandler SessionsRowDeleting;
+            
+            public event SessionsRowChangeEventHandler SessionsRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SessionsDataTable() {
+                this.TableName = "Sessions";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SessionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SessionsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SessionIDColumn {
+                get {
+                    return this.columnSessionID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProgramIDColumn {
+                get {
+                    return this.columnProgramID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateCreatedColumn {
+                get {
+                    return this.columnDateCreated;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateModifiedColumn {
+                get {
+                    return this.columnDateModified;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SessionsRow NewSessionsRow() {
+                return ((SessionsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SessionsDataTable cln = ((SessionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SessionsDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSessionID = base.Columns["SessionID"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnProgramID = base.Columns["ProgramID"];
+                this.columnDateCreated = base.Columns["DateCreated"];
+                this.columnDateModified = base.Columns["DateModified"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSessionID = new global::System.Data.DataColumn("SessionID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSessionID);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnProgramID = new global::System.Data.DataColumn("ProgramID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProgramID);
+                this.columnDateCreated = new global::System.Data.DataColumn("DateCreated", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateCreated);
+                this.columnDateModified = new global::System.Data.DataColumn("DateModified", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateModified);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PK_Sessions", new global::System.Data.DataColumn[] {
+                                this.columnSessionID}, true));
+                this.columnSessionID.AllowDBNull = false;
+                this.columnSessionID.Unique = true;
+                this.columnDescription.AllowDBNull = false;
+                this.columnProgramID.AllowDBNull = false;
+                this.columnDateCreated.AllowDBNull = false;
+                this.columnDateModified.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SessionsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SessionsRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SessionsRowChanged != null)) {
+                    this.SessionsRowChanged(this, new SessionsRowChangeEvent(((SessionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SessionsRowChanging != null)) {
+                    this.SessionsRowChanging(this, new SessionsRowChangeEvent(((SessionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SessionsRowDeleted != null)) {
+                    this.SessionsRowDeleted(this, new SessionsRowChangeEvent(((SessionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SessionsRowDeleting != null)) {
+                    this.SessionsRowDeleting(this, new SessionsRowChangeEvent(((SessionsRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProgramDetailsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnProgramDetailID;
+            
+            private global::System.Data.DataColumn columnProgramID;
+            
+            private global::System.Data.DataColumn columnSessionID;
+            
+            private global::System.Data.DataColumn columnSetID;
+            
+            private global::System.Data.DataColumn columnWeekDayID;
+            
+            private global::System.Data.DataColumn columnExerciseID;
+            
+            private global::System.Data.DataColumn columnMachineID;
+            
+            private global::System.Data.DataColumn columnReps;
+            
+            private global::System.Data.DataColumn columnLoad;
+            
+            private global::System.Data.DataColumn columnUnitID;
+            
+            private global::System.Data.DataColumn columnDateCreated;
+            
+            private global::System.Data.DataColumn columnDateModified;
+            
+            private global::System.Data.DataColumn columnSessionDesc;
+            
+            private global::System.Data.DataColumn columnWeekDayDesc;
+            
+            private global::System.Data.DataColumn columnExerciseDesc;
+            
+            private global::System.Data.DataColumn columnMachineDesc;
+            
+            private global::System.Data.DataColumn columnIsDeleted;
+            
+            private global::System.Data.DataColumn columnBodyPartID;
+            
+            private global::System.Data.DataColumn columnBodyPartDesc;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProgramDetailsDataTable() {
@@ -867,32 +2235,32 @@ namespace Dorsazo.DataWs {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dd != null)) {
-                    this.dd(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
+                if ((this.ProgramActualsRowChanged != null)) {
+                    this.ProgramActualsRowChanged(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
+                if ((this.ProgramActualsRowChanging != null)) {
+                    this.ProgramActualsRowChanging(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dg != null)) {
-                    this.dg(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
+                if ((this.ProgramActualsRowDeleted != null)) {
+                    this.ProgramActualsRowDeleted(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.de != null)) {
-                    this.de(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
+                if ((this.ProgramActualsRowDeleting != null)) {
+                    this.ProgramActualsRowDeleting(this, new ProgramActualsRowChangeEvent(((ProgramActualsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1373,7 +2741,7 @@ namespace Dorsazo.DataWs {
             public event HealthActualsRowChangeEventHandler HealthActualsRowChanged;
             
             public event HealthActualsRowChangeEventHandler HealthActualsRowDeleting;
-
+            private HealthActualsRowChangeEventHandler dq;
             
             /// <summary>
             ///Occurs when a row was successfully deleted.
@@ -1503,16 +2871,16 @@ namespace Dorsazo.DataWs {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dn != null)) {
-                    this.dn(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
+                if ((this.HealthActualsRowChanged != null)) {
+                    this.HealthActualsRowChanged(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dm != null)) {
-                    this.dm(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
+                if ((this.HealthActualsRowChanging != null)) {
+                    this.HealthActualsRowChanging(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1527,8 +2895,8 @@ namespace Dorsazo.DataWs {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dp != null)) {
-                    this.dp(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
+                if ((this.HealthActualsRowDeleting != null)) {
+                    this.HealthActualsRowDeleting(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
                 }
             }
             
