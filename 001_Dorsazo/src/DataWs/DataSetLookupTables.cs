@@ -15,7 +15,227 @@ namespace Dorsazo.DataWs {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Serializable()]
     public partial class DataSetLookupTables : DataSet {
+        private AdvisorContentsDataTable tableAdvisorContents;
+        
+        private SessionWeekDaysDataTable tableSessionWeekDays;
+        
+        private WeekDaysDataTable tableWeekDays;
+        
+        private DataTable tableHealth;
+        
+        private DataTable tableBodySection;
+        
+        private DataTable tableExercises;
+        
+        private DataTable tableBodyParts;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetLookupTables() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        /// <summary>
+        ///Reads a set serialized in the XML remoting format: the typed tables are built from the
+        ///schema that was written with it, then its rows and row states are read.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetLookupTables(SerializationInfo info, StreamingContext context) : 
+                base(info, context, false) {
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            DataSet ds = new DataSet();
+            ds.ReadXmlSchema(new XmlTextReader(new System.IO.StringReader(strSchema)));
+            this.MergeTypedSchema(ds);
+            this.GetSerializationData(info, context);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AdvisorContentsDataTable AdvisorContents {
+            get {
+                return this.tableAdvisorContents;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SessionWeekDaysDataTable SessionWeekDays {
+            get {
+                return this.tableSessionWeekDays;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public WeekDaysDataTable WeekDays {
+            get {
+                return this.tableWeekDays;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DataTable Health {
+            get {
+                return this.tableHealth;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DataTable BodySection {
+            get {
+                return this.tableBodySection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DataTable Exercises {
+            get {
+                return this.tableExercises;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DataTable BodyParts {
+            get {
+                return this.tableBodyParts;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataSet Clone() {
+            DataSetLookupTables cln = ((DataSetLookupTables)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        /// <summary>
+        ///Reads the set from the XML of a web service call: the schema and the diffgram.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(XmlReader reader) {
+            this.Reset();
+            DataSet ds = new DataSet();
+            ds.ReadXml(reader);
+            this.MergeTypedSchema(ds);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override XmlSchema GetSchemaSerializable() {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return XmlSchema.Read(new XmlTextReader(stream), null);
+        }
+        
+        /// <summary>
+        ///Adds the tables of a set read without its type as typed tables, then its schema and rows.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void MergeTypedSchema(DataSet ds) {
+            if ((ds.Tables["AdvisorContents"] != null)) {
+                base.Tables.Add(new AdvisorContentsDataTable(ds.Tables["AdvisorContents"]));
+            }
+            if ((ds.Tables["SessionWeekDays"] != null)) {
+                base.Tables.Add(new SessionWeekDaysDataTable(ds.Tables["SessionWeekDays"]));
+            }
+            if ((ds.Tables["WeekDays"] != null)) {
+                base.Tables.Add(new WeekDaysDataTable(ds.Tables["WeekDays"]));
+            }
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, MissingSchemaAction.Add);
+            this.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableAdvisorContents = ((AdvisorContentsDataTable)(base.Tables["AdvisorContents"]));
+            if ((this.tableAdvisorContents != null)) {
+                this.tableAdvisorContents.InitVars();
+            }
+            this.tableSessionWeekDays = ((SessionWeekDaysDataTable)(base.Tables["SessionWeekDays"]));
+            if ((this.tableSessionWeekDays != null)) {
+                this.tableSessionWeekDays.InitVars();
+            }
+            this.tableWeekDays = ((WeekDaysDataTable)(base.Tables["WeekDays"]));
+            if ((this.tableWeekDays != null)) {
+                this.tableWeekDays.InitVars();
+            }
+            this.tableHealth = base.Tables["Health"];
+            this.tableBodySection = base.Tables["BodySection"];
+            this.tableExercises = base.Tables["Exercises"];
+            this.tableBodyParts = base.Tables["BodyParts"];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetLookupTables";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetLookupTables.xsd";
+            this.EnforceConstraints = true;
+            this.tableAdvisorContents = new AdvisorContentsDataTable();
+            base.Tables.Add(this.tableAdvisorContents);
+            this.tableSessionWeekDays = new SessionWeekDaysDataTable();
+            base.Tables.Add(this.tableSessionWeekDays);
+            this.tableWeekDays = new WeekDaysDataTable();
+            base.Tables.Add(this.tableWeekDays);
+            this.tableHealth = new DataTable("Health");
+            this.tableHealth.Columns.Add("HealthID", typeof(int));
+            this.tableHealth.Columns.Add("Description", typeof(string));
+            this.tableHealth.Columns.Add("HealthURL", typeof(string));
+            this.tableHealth.PrimaryKey = new DataColumn[] {
+                    this.tableHealth.Columns["HealthID"]};
+            base.Tables.Add(this.tableHealth);
+            this.tableBodySection = new DataTable("BodySection");
+            this.tableBodySection.Columns.Add("BodySectionId", typeof(int));
+            this.tableBodySection.Columns.Add("Description", typeof(string));
+            this.tableBodySection.PrimaryKey = new DataColumn[] {
+                    this.tableBodySection.Columns["BodySectionId"]};
+            base.Tables.Add(this.tableBodySection);
+            this.tableExercises = new DataTable("Exercises");
+            this.tableExercises.Columns.Add("ExerciseId", typeof(int));
+            this.tableExercises.Columns.Add("BodyPartId", typeof(int));
+            this.tableExercises.Columns.Add("ExerciseDesc", typeof(string));
+            this.tableExercises.Columns.Add("ExercisePODURL", typeof(string));
+            this.tableExercises.PrimaryKey = new DataColumn[] {
+                    this.tableExercises.Columns["ExerciseId"]};
+            base.Tables.Add(this.tableExercises);
+            this.tableBodyParts = new DataTable("BodyParts");
+            this.tableBodyParts.Columns.Add("BodyPartId", typeof(int));
+            this.tableBodyParts.Columns.Add("BodyPartDesc", typeof(string));
+            this.tableBodyParts.PrimaryKey = new DataColumn[] {
+                    this.tableBodyParts.Columns["BodyPartId"]};
+            base.Tables.Add(this.tableBodyParts);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -516,7 +736,18 @@ namespace Dorsazo.DataWs {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WeekDaysDataTable : DataTable, IEnumerable {
+            #region Fields
+            private DataColumn columnWeekDayID;
+            private DataColumn columnDescription;
+            private WeekDaysRowChangeEventHandler bm;
+            private WeekDaysRowChangeEventHandler bn;
+            private WeekDaysRowChangeEventHandler bo;
+            private WeekDaysRowChangeEventHandler bp;
+            #endregion
             #region Events
             public event WeekDaysRowChangeEventHandler WeekDaysRowDeleted {
                 // The add and remove accessors are synchronized on the instance, so subscribing
@@ -528,6 +759,52 @@ namespace Dorsazo.DataWs {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.bp -= value;
+                }
+            }
+            #endregion
+            #region Constructors
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WeekDaysDataTable() {
+                this.TableName = "WeekDays";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WeekDaysDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected WeekDaysDataTable(SerializationInfo info, StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            #endregion
+            #region Properties
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn WeekDayIDColumn {
+                get {
+                    return this.columnWeekDayID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
                 }
             }
             #endregion
@@ -680,5 +957,263 @@ namespace Dorsazo.DataWs {
                 return type;
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AdvisorContentsRow : DataRow {
+            private AdvisorContentsDataTable tableAdvisorContents;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AdvisorContentsRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAdvisorContents = ((AdvisorContentsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid MemberID {
+                get {
+                    return ((System.Guid)(this[this.tableAdvisorContents.MemberIDColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.MemberIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstIndexTitle {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.FirstIndexTitleColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.FirstIndexTitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstIndexDescription {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.FirstIndexDescriptionColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.FirstIndexDescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SecondIndexTitle {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.SecondIndexTitleColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.SecondIndexTitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SecondIndexDescription {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.SecondIndexDescriptionColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.SecondIndexDescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ThirdIndexTitle {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.ThirdIndexTitleColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.ThirdIndexTitleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ThirdIndexDescription {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.ThirdIndexDescriptionColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.ThirdIndexDescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Comments {
+                get {
+                    return ((string)(this[this.tableAdvisorContents.CommentsColumn]));
+                }
+                set {
+                    this[this.tableAdvisorContents.CommentsColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SessionWeekDaysRow : DataRow {
+            private SessionWeekDaysDataTable tableSessionWeekDays;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SessionWeekDaysRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSessionWeekDays = ((SessionWeekDaysDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WeekDayID {
+                get {
+                    return ((int)(this[this.tableSessionWeekDays.WeekDayIDColumn]));
+                }
+                set {
+                    this[this.tableSessionWeekDays.WeekDayIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    return ((string)(this[this.tableSessionWeekDays.DescriptionColumn]));
+                }
+                set {
+                    this[this.tableSessionWeekDays.DescriptionColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class WeekDaysRow : DataRow {
+            private WeekDaysDataTable tableWeekDays;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal WeekDaysRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableWeekDays = ((WeekDaysDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int WeekDayID {
+                get {
+                    return ((int)(this[this.tableWeekDays.WeekDayIDColumn]));
+                }
+                set {
+                    this[this.tableWeekDays.WeekDayIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    return ((string)(this[this.tableWeekDays.DescriptionColumn]));
+                }
+                set {
+                    this[this.tableWeekDays.DescriptionColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AdvisorContentsRowChangeEvent : EventArgs {
+            private AdvisorContentsRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvisorContentsRowChangeEvent(AdvisorContentsRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AdvisorContentsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SessionWeekDaysRowChangeEvent : EventArgs {
+            private SessionWeekDaysRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SessionWeekDaysRowChangeEvent(SessionWeekDaysRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SessionWeekDaysRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class WeekDaysRowChangeEvent : EventArgs {
+            private WeekDaysRow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WeekDaysRowChangeEvent(WeekDaysRow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public WeekDaysRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public delegate void AdvisorContentsRowChangeEventHandler(object sender, AdvisorContentsRowChangeEvent e);
+        
+        public delegate void SessionWeekDaysRowChangeEventHandler(object sender, SessionWeekDaysRowChangeEvent e);
+        
+        public delegate void WeekDaysRowChangeEventHandler(object sender, WeekDaysRowChangeEvent e);
     }
 }
