@@ -120,7 +120,7 @@ namespace Dorsazo.UserControls
                 lookUp.RowFilter = string.Empty;
                 lookUp.RowFilter = "BodySectionId=" + BodySection;
                 // This throws if no BodySection row matches, because lookUp[0] then has no row.
-                tslblBodyMeasurement.Text = (string)lookUp[0]["BodySectionDescription"];
+                tslblBodyMeasurement.Text = (string)lookUp[0]["Description"];
 
             }
         }
