@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
+using Dorsazo.Common;
 
 namespace Dorsazo
 {
