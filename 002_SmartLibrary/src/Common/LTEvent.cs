@@ -8,4 +8,25 @@ namespace SmartLibrary.Common
     /// </summary>
     [Serializable]
     public delegate void LTEventHandler(object ioSender, LTEvent ioEvent);
+
+    /// <summary>
+    /// The data of a library event: the identifier that Show returned for the box that raised it.
+    /// </summary>
+    public class LTEvent : EventArgs
+    {
+        private int ixID;
+
+        public LTEvent(int ioID)
+        {
+            this.ixID = ioID;
+        }
+
+        /// <summary>
+        /// Gets the identifier of the box that raised the event.
+        /// </summary>
+        public int ID
+        {
+            get { return this.ixID; }
+        }
+    }
 }
