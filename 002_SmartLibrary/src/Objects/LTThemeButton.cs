@@ -736,6 +736,24 @@ namespace SmartLibrary.Objects
 
 		#endregion
 
+		#region Methods
+
+		/// <summary>
+		/// The copy shares the images and holds its own Path and Selected_Area, whose objects are
+		/// cloned one by one.
+		/// </summary>
+		public override Object Clone()
+		{
+			LTThemeButton lixButton = (LTThemeButton)MemberwiseClone();
+			lixButton.ixPath = new LTObjectCollection();
+			lixButton.ixSelected_Area = new LTObjectCollection();
+			foreach (LTObject lixObject in ixPath) lixButton.ixPath.Add((LTObject)lixObject.Clone());
+			foreach (LTObject lixObject in ixSelected_Area) lixButton.ixSelected_Area.Add((LTObject)lixObject.Clone());
+			return lixButton;
+		}
+
+		#endregion
+
 		#region Declarations
 
 		/// <summary>
