@@ -290,6 +290,7 @@ namespace Dorsazo
 				}
 			}
 			strMessage += args.Payload.FailureReason.Message;
+			MessageBox.Show(baseControllerUI, strMessage, "Zennerix Advisor");
 			// The failed payload is handed back to the agent. The handler says that messages
 			// reaching this point are not re-queued.
 			clientServiceAgent.HandleMessageFailure(args.Payload);
@@ -367,6 +368,10 @@ namespace Dorsazo
 				// registry.
 				if(proxyInformation.MemberID != Guid.Empty)
 					RK.SetValue("MemberID", proxyInformation.MemberID.ToString());
+				if(proxyInformation.Email != null)
+					RK.SetValue("LoginID", proxyInformation.Email);
+				if(proxyInformation.Password != null)
+					RK.SetValue("Password", DataProtection.ProtectData(proxyInformation.Password));
 
 				// Booleans are stored as 0 or 1. Convert.ToBoolean on load turns them back into
 				// bool.
@@ -376,7 +381,7 @@ namespace Dorsazo
 				if(proxyInformation.ProxyUsername != string.Empty && proxyInformation.ProxyUsername != null )
 					RK.SetValue("ProxyUsername", proxyInformation.ProxyUsername);
 				if(proxyInformation.ProxyPassword != string.Empty && proxyInformation.ProxyPassword != null )
-					RK.SetValue("ProxyPassword", DataProtection.UnprotectData(proxyInformation.ProxyPassword) );
+					RK.SetValue("ProxyPassword", DataProtection.ProtectData(proxyInformation.ProxyPassword) );
 				if(proxyInformation.ProxyDomain != string.Empty && proxyInformation.ProxyDomain != null )
 					RK.SetValue("ProxyDomain", proxyInformation.ProxyDomain);
 
