@@ -456,8 +456,8 @@ namespace Dorsazo.UserControls
         }
 
         /// <summary>
-        /// Deletion only sets the IsDeleted flag on the ProgramDetails row; the row itself stays in
-        /// the table. Rows.Find relies on ProgramDetailId being that table's primary key.
+        /// Deletion only sets the IsDeleted flag on the exercise's ProgramDetails rows, one per set;
+        /// the rows themselves stay in the table.
         /// </summary>
         private void deleteTSMenu_Click(object sender, EventArgs e)
         {
@@ -467,9 +467,8 @@ namespace Dorsazo.UserControls
             {
                 if (currentNodeInfo != null)
                 {
-                    DataRow dr = _datalayer.DsPrograms.ProgramDetails.Rows.Find(currentNodeInfo.ProgramDetailId);
-
-                    dr["IsDeleted"] = true;
+                    foreach (DataRow dr in _datalayer.DsPrograms.ProgramDetails.Select("ProgramID='" + currentNodeInfo.ProgramID + "' AND SessionID='" + currentNodeInfo.SessionID + "' AND ExerciseID=" + currentNodeInfo.ExerciseID))
+                        dr["IsDeleted"] = true;
                     
 
                     if (DeleteExerciseClicked != null)
