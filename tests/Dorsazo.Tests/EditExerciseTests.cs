@@ -47,10 +47,17 @@ namespace Dorsazo.Tests
         void Click(string item, Action<EditExercise> answer)
         {
             bool answered = false;
-            // Answered after the helper's timer tick, so that its message boxes are answered too.
-            dialogs.OnForm = form => form.BeginInvoke((Action)delegate { answer((EditExercise)form); answered = true; });
+            Exception error = null;
+            // Answered after the helper's timer tick, so that its message boxes are answered too;
+            // a fault closes the dialog and fails the test instead of leaving it open.
+            dialogs.OnForm = form => form.BeginInvoke((Action)delegate
+            {
+                try { answer((EditExercise)form); answered = true; }
+                catch (Exception e) { error = e; form.Close(); }
+            });
             ContextMenuStrip menu = (ContextMenuStrip)typeof(ExerciseViewControl).GetField("exerciseViewContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
             menu.Items[item].PerformClick();
+            Assert.Null(error);
             Assert.True(answer == null || answered, item);
         }
 
@@ -90,14 +97,15 @@ namespace Dorsazo.Tests
             // The row the user picks is the one that Edit and Delete act on.
             Grid.Focus();
             Grid.CurrentCell = Grid["exerciseNameDataGridViewTextBoxColumn", 0];
+            string shown = null;
             Click("editTSMenu", edit =>
             {
-                Assert.False(edit.cboExercise.Enabled);
-                Assert.Equal("8", edit.grdSets["Reps", 1].Value.ToString());
+                shown = edit.cboExercise.Enabled + " " + edit.cboExercise.Text + " " + edit.grdSets["Reps", 1].Value;
                 edit.grdSets["Reps", 1].Value = "12";
                 edit.cboWeekDay.SelectedValue = 4;
                 edit.btnOK.PerformClick();
             });
+            Assert.Equal("False Bench press 8", shown);
             Assert.Equal(new object[] { 10, 12 }, Sets().Select(r => r["Reps"]));
             Assert.Equal("Thursday", Grid["weekDayDataGridViewTextBoxColumn", 0].Value);
 
@@ -110,15 +118,20 @@ namespace Dorsazo.Tests
         [Fact]
         public void AnEmptyChoiceIsRefusedAndCancelChangesNothing()
         {
+            bool stayedOpen = false;
             Click("addTSMenu", edit =>
             {
+                edit.grdSets["Reps", 0].Value = "10";
+                edit.grdSets["Load", 0].Value = "20";
                 edit.btnOK.PerformClick();
                 edit.cboExercise.SelectedValue = 5;
                 edit.cboWeekDay.SelectedValue = 2;
+                edit.grdSets["Reps", 0].Value = "";
                 edit.btnOK.PerformClick();
-                Assert.True(edit.Visible);
+                stayedOpen = edit.Visible;
                 edit.btnCancel.PerformClick();
             });
+            Assert.True(stayedOpen);
             Assert.Equal(2, dialogs.Messages.Count);
             Assert.Empty(Sets());
             Assert.Equal(0, Grid.Rows.Count);
