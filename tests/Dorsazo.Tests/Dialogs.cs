@@ -9,12 +9,13 @@ namespace Dorsazo.Tests
 {
     /// <summary>
     /// Answers the modal dialogs that a job opens on the test's thread: a Windows Forms timer
-    /// records each message box's text and answers it with Answer, and hands any other new form
-    /// to OnForm.
+    /// records each message box's text and answers it with Answer, and hands any other new modal
+    /// form to OnForm.
     /// </summary>
     internal sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
+        public readonly List<Exception> Errors = new List<Exception>();
         public DialogResult Answer = DialogResult.Yes;
         public Action<Form> OnForm;
         private readonly HashSet<Form> seen = new HashSet<Form>();
@@ -41,8 +42,14 @@ namespace Dorsazo.Tests
                 }
                 else if (OnForm != null && form.Modal)
                 {
+                    // Answered after this tick, so that the message boxes it opens are answered
+                    // too; a fault closes the dialog and is kept in Errors.
                     seen.Add(form);
-                    OnForm(form);
+                    form.BeginInvoke((Action)delegate
+                    {
+                        try { OnForm(form); }
+                        catch (Exception e) { Errors.Add(e); form.Close(); }
+                    });
                 }
             }
         }

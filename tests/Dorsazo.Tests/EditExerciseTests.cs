@@ -47,17 +47,10 @@ namespace Dorsazo.Tests
         void Click(string item, Action<EditExercise> answer)
         {
             bool answered = false;
-            Exception error = null;
-            // Answered after the helper's timer tick, so that its message boxes are answered too;
-            // a fault closes the dialog and fails the test instead of leaving it open.
-            dialogs.OnForm = form => form.BeginInvoke((Action)delegate
-            {
-                try { answer((EditExercise)form); answered = true; }
-                catch (Exception e) { error = e; form.Close(); }
-            });
+            dialogs.OnForm = form => { answer((EditExercise)form); answered = true; };
             ContextMenuStrip menu = (ContextMenuStrip)typeof(ExerciseViewControl).GetField("exerciseViewContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
             menu.Items[item].PerformClick();
-            Assert.Null(error);
+            Assert.Empty(dialogs.Errors);
             Assert.True(answer == null || answered, item);
         }
 

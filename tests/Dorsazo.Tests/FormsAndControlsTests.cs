@@ -18,6 +18,10 @@ namespace Dorsazo.Tests
         private static readonly Func<Control>[] Opened =
         {
             () => new CachingStatus(),
+            () => new BasePanelEx(),
+            () => new ExerciseViewControl(),
+            () => new MyHealthControl(),
+            () => new BodyMeasurementControl(),
             () => new BodyPanelEx(),
             () => new NavigationPanelEx(),
             () => new StatisticsPanelEx(),

@@ -105,6 +105,8 @@ namespace Dorsazo.Tests
             config.AppSettings.Settings.Add("Dorsazo.DataWs.DataService", BaseUrl + "DataService.asmx");
             config.AppSettings.Settings.Remove("Dorsazo.SecurityWs.SecurityService");
             config.AppSettings.Settings.Add("Dorsazo.SecurityWs.SecurityService", BaseUrl + "SecurityService.asmx");
+            config.AppSettings.Settings.Remove("Dorsazo.NewsFeed");
+            config.AppSettings.Settings.Add("Dorsazo.NewsFeed", BaseUrl + "news.rss");
             config.Save();
             ConfigurationManager.RefreshSection("appSettings");
             RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Media;
+using System.Threading;
 
 namespace Dorsazo.Common
 {
@@ -11,13 +12,18 @@ namespace Dorsazo.Common
 	{
 		public static void Play(string fileName)
 		{
-			try
+			string path = fileName.Replace('\\', Path.DirectorySeparatorChar);
+			// Played on a worker thread, where a failed load or device is caught.
+			ThreadPool.QueueUserWorkItem(delegate
 			{
-				new SoundPlayer(fileName.Replace('\\', Path.DirectorySeparatorChar)).Play();
-			}
-			catch (Exception)
-			{
-			}
+				try
+				{
+					new SoundPlayer(path).PlaySync();
+				}
+				catch (Exception)
+				{
+				}
+			});
 		}
 	}
 }

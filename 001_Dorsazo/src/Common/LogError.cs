@@ -25,9 +25,11 @@ namespace Dorsazo.Common
 
 		public void WriteErrorLog(String errorMessage)
 		{
-			// Frame 1 is the direct caller of WriteErrorLog; when called through Write, that is
-			// Write itself, not the original caller.
+			// Frame 1 is the direct caller of WriteErrorLog; when called through Write, the caller
+			// is one frame further.
 			System.Diagnostics.StackFrame frame = new System.Diagnostics.StackFrame(1);
+			if (frame.GetMethod().DeclaringType == typeof(LogError))
+				frame = new System.Diagnostics.StackFrame(2);
 			string strCallingMethod = frame.GetMethod().Name;
 			string classname = frame.GetMethod().ReflectedType.Name;
             try

@@ -124,7 +124,9 @@ namespace Dorsazo.UserControls
             this.dgvExerciseActual.BackgroundColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgvExerciseActual.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dgvExerciseActual.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvExerciseActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            // Not EditOnEnter: Mono's grid commits the cell it is editing when it is rebound, which
+            // failed with a data error each time another item was loaded.
+            this.dgvExerciseActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnKeystrokeOrF2;
             this.dgvExerciseActual.Location = new System.Drawing.Point(0, 39);
             this.dgvExerciseActual.MultiSelect = false;
             this.dgvExerciseActual.Name = "dgvExerciseActual";

@@ -229,14 +229,15 @@ namespace Dorsazo.UserControls
 
         /// <summary>
         /// Expanded height is the header strip plus one row template height per row plus 25 for the
-        /// column headers. For example, a 25-pixel strip with three 22-pixel rows gives 25 + 66 +
-        /// 25 = 116. Collapsed height falls back to MinimumSize, which is 28 here.
+        /// column headers, plus room for a horizontal scroll bar: when the rows fitted exactly, Mono's
+        /// grid kept showing and hiding its scroll bars and repainted without end. Collapsed height
+        /// falls back to MinimumSize, which is 28 here.
         /// </summary>
         private void SetControlSize()
         {
             if (Maximized)
             {
-                int datagridheight = (dataGridView1.RowTemplate.Height * dataGridView1.Rows.Count) + 25;
+                int datagridheight = (dataGridView1.RowTemplate.Height * dataGridView1.Rows.Count) + 25 + SystemInformation.HorizontalScrollBarHeight;
                 int totalheight = ghExerciseView.Height + datagridheight;
 
                 this.Size = new System.Drawing.Size(this.Size.Width, totalheight);

@@ -64,7 +64,9 @@ namespace Dorsazo.UserControls
             this.dgvHealthActual.BackgroundColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgvHealthActual.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dgvHealthActual.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvHealthActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            // Not EditOnEnter: Mono's grid commits the cell it is editing when it is rebound, which
+            // failed with a data error each time another item was loaded.
+            this.dgvHealthActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnKeystrokeOrF2;
             this.dgvHealthActual.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgvHealthActual.Location = new System.Drawing.Point(0, 37);
             this.dgvHealthActual.MultiSelect = false;

@@ -589,7 +589,9 @@ namespace Dorsazo.UserControls
             this.dgvMeasurementActual.BackgroundColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgvMeasurementActual.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dgvMeasurementActual.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvMeasurementActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            // Not EditOnEnter: Mono's grid commits the cell it is editing when it is rebound, which
+            // failed with a data error each time another item was loaded.
+            this.dgvMeasurementActual.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnKeystrokeOrF2;
             this.dgvMeasurementActual.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgvMeasurementActual.Location = new System.Drawing.Point(0, 37);
             this.dgvMeasurementActual.MultiSelect = false;
