@@ -27,7 +27,7 @@ namespace Dorsazo
 		internal BasePanelEx basePanel;
 		internal ToolStrip commands;
 		internal ToolStripButton btnOnline;
-		internal ToolStripLabel lblStatus;
+		internal Label lblStatus;
 		internal TabControl tabs;
 		internal TabPage exercisesPage, bodyPage, healthPage, measurementsPage;
 		internal FlowLayoutPanel exerciseLists, healthLists, measurementLists;
@@ -43,6 +43,7 @@ namespace Dorsazo
 		/// The planned (or target) and actual value of each row that the chart draws.
 		/// </summary>
 		internal List<PointF> chartValues = new List<PointF>();
+		private ToolTip hints = new ToolTip();
 		private bool isOnline;
 
 		public BaseControllerUI()
@@ -203,10 +204,15 @@ namespace Dorsazo
 			AddCommand("Suggest workout", delegate { ShowSuggestWorkout(); });
 			AddCommand("About", delegate { new AboutForm(controller).ShowDialog(this); });
 			AddCommand("Exit", delegate { Close(); });
-			lblStatus = new ToolStripLabel(Localize.sbrPanelRightOffline_Text, Localize.connected_no);
-			lblStatus.Alignment = ToolStripItemAlignment.Right;
-			commands.Items.Add(lblStatus);
 			basePanel.Controls.Add(commands);
+			lblStatus = new Label();
+			lblStatus.Location = new Point(6, 4);
+			lblStatus.Size = new Size(120, 18);
+			lblStatus.ImageAlign = ContentAlignment.MiddleLeft;
+			lblStatus.TextAlign = ContentAlignment.MiddleRight;
+			lblStatus.BackColor = SystemColors.Control;
+			ChangeOnlineStatus(false);
+			basePanel.Controls.Add(lblStatus);
 
 			tabs = new TabControl();
 			tabs.Location = new Point(4, 52);
@@ -320,7 +326,7 @@ namespace Dorsazo
 				list.Width = exerciseLists.Width - 25;
 				list.ExerciseSelectedEvent += delegate(object sender, ExerciseSelectedEventArgs e) { ShowExercise(e.SelectedNodeInfo); };
 				list.ExercisePlayPodcastClicked += delegate(object sender, ExerciseplayPodcastEventArgs e) { OpenLink(e.URL); };
-				list.ExerciseNotAvailable += delegate { lblStatus.ToolTipText = "A session has no exercises: right-click its list to add one."; };
+				list.ExerciseNotAvailable += delegate { hints.SetToolTip(list, "This session has no exercises yet: right-click its list to add one."); };
 				list.AddExerciseClicked += delegate { SavePrograms(); };
 				list.EditExerciseClicked += delegate { SavePrograms(); };
 				list.DeleteExerciseClicked += delegate { SavePrograms(); };
