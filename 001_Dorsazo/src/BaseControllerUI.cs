@@ -44,7 +44,6 @@ namespace Dorsazo
 		/// </summary>
 		internal List<PointF> chartValues = new List<PointF>();
 		private ToolTip hints = new ToolTip();
-		private bool isOnline;
 
 		public BaseControllerUI()
 		{
@@ -94,7 +93,6 @@ namespace Dorsazo
 
 		public void ChangeOnlineStatus(bool online)
 		{
-			isOnline = online;
 			lblStatus.Text = online ? Localize.sbrPanelRightOnline_Text : Localize.sbrPanelRightOffline_Text;
 			lblStatus.Image = online ? Localize.connected_yes : Localize.connected_no;
 			btnOnline.Text = online ? "Go offline" : "Go online";
@@ -198,7 +196,7 @@ namespace Dorsazo
 			commands.GripStyle = ToolStripGripStyle.Hidden;
 			commands.Location = new Point(4, 24);
 			commands.Width = basePanel.Width - 8;
-			btnOnline = AddCommand("Go online", delegate { if (isOnline) controller.GoOffline(); else controller.GoOnline(); });
+			btnOnline = AddCommand("Go online", delegate { if (controller.CurrentConnectionState == Microsoft.ApplicationBlocks.SmartClient.Offline.ConnectionState.Connected) controller.GoOffline(); else controller.GoOnline(); });
 			AddCommand("Refresh", delegate { controller.GetLookUpTables(); controller.GetPrograms(); });
 			AddCommand("Save", delegate { SavePrograms(); });
 			AddCommand("Suggest workout", delegate { ShowSuggestWorkout(); });
