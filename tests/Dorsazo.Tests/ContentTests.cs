@@ -47,6 +47,40 @@ namespace Dorsazo.Tests
         }
 
         [Fact]
+        public void EveryExerciseListShowsItsPodcastColumnBeforeAndAfterARowIsChosen()
+        {
+            window.tabs.SelectedTab = window.exercisesPage;
+            foreach (ExerciseViewControl list in window.exerciseLists.Controls)
+            {
+                DataGridView grid = Field<DataGridView>(list, "dataGridView1");
+                Assert.Equal(new[] { "Podcast", "Muscle", "Exercise", "Day" }, DisplayedHeaders(grid));
+                SelectRow(grid, grid.Rows.Count - 1);
+                Assert.Equal(new[] { "Podcast", "Muscle", "Exercise", "Day" }, DisplayedHeaders(grid));
+            }
+        }
+
+        [Fact]
+        public void TheHealthLinkColumnStaysWhenAnItemIsChosen()
+        {
+            window.tabs.SelectedTab = window.healthPage;
+            DataGridView grid = Field<DataGridView>(window.healthLists.Controls[0], "dataGridView1");
+            Assert.True(Dialogs.WaitFor(() => grid.Rows.Count > 1));
+            SelectRow(grid, 1);
+            Assert.Equal(new[] { "", "Description" }, DisplayedHeaders(grid));
+        }
+
+        [Fact]
+        public void TheHealthAndMeasurementDetailShowOnlyTargetAndActualWhenTheirTabIsFirstOpened()
+        {
+            window.tabs.SelectedTab = window.healthPage;
+            Assert.True(Dialogs.WaitFor(() => window.healthActuals.Visible));
+            Assert.Equal(new[] { "Target", "Actual" }, DisplayedHeaders(Field<DataGridView>(window.healthActuals, "dgvHealthActual")));
+            window.tabs.SelectedTab = window.measurementsPage;
+            Assert.True(Dialogs.WaitFor(() => window.measurementActuals.Visible));
+            Assert.Equal(new[] { "Target", "Actual" }, DisplayedHeaders(Field<DataGridView>(window.measurementActuals, "dgvMeasurementActual")));
+        }
+
+        [Fact]
         public void ActualsAreStoredWithTheirDateANonNumericValueIsRefusedAndTheChartFollows()
         {
             SelectExercise("Bench press");
@@ -200,15 +234,25 @@ namespace Dorsazo.Tests
         }
 
         /// <summary>
-        /// Selects a row as a mouse click does: the grid has the focus when the row is entered.
+        /// Selects a row as a mouse click on its text does: the grid has the focus when the row is
+        /// entered, and the chosen cell is the row's last visible one.
         /// </summary>
         private static void SelectRow(DataGridView grid, int index)
         {
             grid.FindForm().Activate();
             grid.Focus();
             Assert.True(Dialogs.WaitFor(() => grid.Focused));
-            grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().Last(c => c.Visible);
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The header texts of the columns that the grid paints, in the order they are shown.
+        /// </summary>
+        private static string[] DisplayedHeaders(DataGridView grid)
+        {
+            grid.Refresh();
+            return grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Displayed).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
         }
 
         internal static T Field<T>(object owner, string name)

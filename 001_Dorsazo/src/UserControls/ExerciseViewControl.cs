@@ -70,6 +70,11 @@ namespace Dorsazo.UserControls
         {
             _initialHeight = this.Size.Height;
             InitializeComponent();
+
+            // Mono's grid counts hidden columns when it checks that the chosen cell is in view,
+            // and scrolls the first columns out of sight; the hidden columns are shown last.
+            foreach (DataGridViewColumn col in dataGridView1.Columns)
+                if (!col.Visible) col.DisplayIndex = dataGridView1.Columns.Count - 1;
         }
 
         public DataLayer Datalayer

@@ -77,6 +77,7 @@ namespace Dorsazo.UserControls
             this.dgvHealthActual.MouseEnter += new System.EventHandler(this.dgvHealthActual_MouseEnter);
             this.dgvHealthActual.MouseLeave += new System.EventHandler(this.dgvHealthActual_MouseLeave);
             this.dgvHealthActual.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvHealthActual_DataError);
+            this.dgvHealthActual.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvHealthActual_DataBindingComplete);
             // 
             // btnUpdate
             // 

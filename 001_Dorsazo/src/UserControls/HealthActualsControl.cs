@@ -478,6 +478,15 @@ namespace Dorsazo.UserControls
 
         }
 
+        /// <summary>
+        /// Mono's grid binds again when its handle is made, as when a hidden tab is first shown, and
+        /// makes its columns anew; their headers, widths and hidden state are set again here.
+        /// </summary>
+        private void dgvHealthActual_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            SizeGridColumns();
+        }
+
         private void dgvHealthActual_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             MessageBox.Show("Values entered are not acceptable. Please enter numeric value.", "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -602,6 +602,7 @@ namespace Dorsazo.UserControls
             this.dgvMeasurementActual.MouseEnter += new System.EventHandler(this.dgvMeasurement_MouseEnter);
             this.dgvMeasurementActual.MouseLeave += new System.EventHandler(this.dgvMeasurement_MouseLeave);
             this.dgvMeasurementActual.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvMeasurementActual_DataError);
+            this.dgvMeasurementActual.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvMeasurementActual_DataBindingComplete);
             // 
             // btnUpdate
             // 
@@ -719,6 +720,15 @@ namespace Dorsazo.UserControls
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Mono's grid binds again when its handle is made, as when a hidden tab is first shown, and
+        /// makes its columns anew; their headers, widths and hidden state are set again here.
+        /// </summary>
+        private void dgvMeasurementActual_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            SizeGridColumns();
         }
 
         private void dgvMeasurementActual_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)

@@ -121,6 +121,10 @@ namespace Dorsazo.UserControls
             dataGridView1.Columns[3].Visible = false;
             dataGridView1.Columns[0].Width = dataGridView1.Width / 8;
             dataGridView1.Columns[2].Width = dataGridView1.Width * 7 / 8;
+            // Mono's grid counts hidden columns when it checks that the chosen cell is in view,
+            // and scrolls the first columns out of sight; the hidden columns are shown last.
+            foreach (DataGridViewColumn col in dataGridView1.Columns)
+                if (!col.Visible) col.DisplayIndex = dataGridView1.Columns.Count - 1;
         }
 
         private void ResizeDataGrid()
