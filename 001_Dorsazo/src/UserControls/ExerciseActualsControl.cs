@@ -550,8 +550,12 @@ namespace Dorsazo.UserControls
         }
 
         /// <summary>
-        /// Runs only once each time the mouse enters the grid. It focuses the date picker and sends
-        /// Alt+Down to open its calendar. It does nothing when no exercise is loaded.
+        /// Runs only once each time the mouse enters the grid. It focuses the date picker. It does
+        /// nothing when no exercise is loaded.
+        /// Mono cannot open the picker's calendar safely from here, so the calendar is left closed:
+        /// under a window manager, SendKeys.SendWait("%{DOWN}") made Mono post made-up Alt+Down key
+        /// presses that its X input method (Xutf8LookupString) crashed on, and Mono's picker opens
+        /// its calendar on F4, not on Alt+Down.
         /// </summary>
         private void dgvExerciseActual_MouseEnter(object sender, EventArgs e)
         {
@@ -560,7 +564,6 @@ namespace Dorsazo.UserControls
                 if (!_inActualsPanel)
                 {
                     this.dtpLoggedDate.Focus();
-                    SendKeys.SendWait("%{DOWN}");
                     _inActualsPanel = true;
                 }
             }
@@ -573,7 +576,7 @@ namespace Dorsazo.UserControls
         /// </summary>
         private void dgvExerciseActual_MouseLeave(object sender, EventArgs e)
         {
-            // Clearing the flag lets the next MouseEnter open the calendar again.
+            // Clearing the flag lets the next MouseEnter focus the date picker again.
             this._inActualsPanel = false;
 
         }
