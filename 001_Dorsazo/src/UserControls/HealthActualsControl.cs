@@ -460,9 +460,9 @@ namespace Dorsazo.UserControls
             if (!_inActualsPanel)
             {
                 dtpLoggedDate.Focus();
-                // Alt+Down opens the date picker's drop-down. The flag keeps it from reopening
-                // until the mouse has left the grid.
-                System.Windows.Forms.SendKeys.SendWait("%{DOWN}");
+                // The flag keeps the date picker from being focused again until the mouse has left
+                // the grid. Its calendar stays closed: Mono's X input method crashed on the Alt+Down
+                // that SendKeys made up, and Mono's picker opens its calendar on F4 only.
                 _inActualsPanel = true;
             }
         }

@@ -524,7 +524,6 @@ namespace Dorsazo.UserControls
             if (!_inActualsPanel)
             {
                 dtpLoggedDate.Focus();
-                System.Windows.Forms.SendKeys.SendWait("%{DOWN}");
                 _inActualsPanel = true;
             }
         }
