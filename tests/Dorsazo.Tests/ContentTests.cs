@@ -100,6 +100,20 @@ namespace Dorsazo.Tests
         }
 
         [Fact]
+        public void ThePointerPassingOntoTheEditingBoxLeavesTheCellBeingTyped()
+        {
+            SelectExercise("Bench press");
+            DataGridView grid = Field<DataGridView>(window.exerciseActuals, "dgvExerciseActual");
+            SelectRow(grid, 0);
+            grid.CurrentCell = grid.Rows[0].Cells[2];
+            grid.BeginEdit(true);
+            StartTests.Invoke(grid, "OnMouseLeave", EventArgs.Empty);
+            StartTests.Invoke(grid, "OnMouseEnter", EventArgs.Empty);
+            Application.DoEvents();
+            Assert.True(grid.IsCurrentCellInEditMode);
+        }
+
+        [Fact]
         public void TheHistoryListsEachDayNewestFirstAndALinkOpensThatDay()
         {
             SelectExercise("Bench press");

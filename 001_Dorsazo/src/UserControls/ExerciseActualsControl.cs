@@ -550,8 +550,9 @@ namespace Dorsazo.UserControls
         }
 
         /// <summary>
-        /// Runs only once each time the mouse enters the grid. It focuses the date picker. It does
-        /// nothing when no exercise is loaded.
+        /// Runs only once each time the mouse enters the grid. It focuses the date picker, unless a
+        /// cell is being edited: Mono raises MouseLeave and MouseEnter when the editing box opens
+        /// under the pointer. It does nothing when no exercise is loaded.
         /// Mono cannot open the picker's calendar safely from here, so the calendar is left closed:
         /// under a window manager, SendKeys.SendWait("%{DOWN}") made Mono post made-up Alt+Down key
         /// presses that its X input method (Xutf8LookupString) crashed on, and Mono's picker opens
@@ -563,7 +564,8 @@ namespace Dorsazo.UserControls
             {
                 if (!_inActualsPanel)
                 {
-                    this.dtpLoggedDate.Focus();
+                    if (!this.dgvExerciseActual.IsCurrentCellInEditMode)
+                        this.dtpLoggedDate.Focus();
                     _inActualsPanel = true;
                 }
             }

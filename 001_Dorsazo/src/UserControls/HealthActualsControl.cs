@@ -459,7 +459,10 @@ namespace Dorsazo.UserControls
         {
             if (!_inActualsPanel)
             {
-                dtpLoggedDate.Focus();
+                // A cell being edited keeps the focus: Mono raises MouseLeave and MouseEnter when
+                // the editing box opens under the pointer.
+                if (!dgvHealthActual.IsCurrentCellInEditMode)
+                    dtpLoggedDate.Focus();
                 // The flag keeps the date picker from being focused again until the mouse has left
                 // the grid. Its calendar stays closed: Mono's X input method crashed on the Alt+Down
                 // that SendKeys made up, and Mono's picker opens its calendar on F4 only.

@@ -523,7 +523,8 @@ namespace Dorsazo.UserControls
         {
             if (!_inActualsPanel)
             {
-                dtpLoggedDate.Focus();
+                if (!dgvMeasurementActual.IsCurrentCellInEditMode)
+                    dtpLoggedDate.Focus();
                 _inActualsPanel = true;
             }
         }
