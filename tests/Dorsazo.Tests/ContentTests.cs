@@ -109,7 +109,6 @@ namespace Dorsazo.Tests
             grid.BeginEdit(true);
             StartTests.Invoke(grid, "OnMouseLeave", EventArgs.Empty);
             StartTests.Invoke(grid, "OnMouseEnter", EventArgs.Empty);
-            Application.DoEvents();
             Assert.True(grid.IsCurrentCellInEditMode);
         }
 
