@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Web;
 
@@ -26,6 +27,19 @@ namespace Dorsazo.Tests
         public int Port { get; private set; }
         public string DataFolder { get; private set; }
         public string BaseUrl { get { return "http://127.0.0.1:" + Port + "/"; } }
+
+        [DllImport("libc")]
+        static extern void _exit(int status);
+
+        /// <summary>
+        /// After the runner's Main, Mono aborts the background threads. An abort that lands while the timer thread sorts
+        /// its timers (the web clients leave some scheduled) is wrapped by the sort as an ordinary exception, on which the
+        /// runner exits with 1 after writing its results. So the process ends at ProcessExit, which comes first, with its exit code.
+        /// </summary>
+        static ServerFixture()
+        {
+            AppDomain.CurrentDomain.ProcessExit += delegate { _exit(Environment.ExitCode); };
+        }
 
         public ServerFixture()
         {
@@ -93,10 +107,10 @@ namespace Dorsazo.Tests
         }
 
         /// <summary>
-        /// Points the clients' appSettings at this server in the test assembly's config file (Dorsazo.Tests.dll.config).
-        /// Under Mono, RefreshSection reloads nothing, and System.Web, which the clients load, puts in its own
-        /// configuration system, one that reads machine.config alone in a test domain without an entry assembly;
-        /// so System.Web is loaded first and then a new client configuration system reads the saved file.
+        /// Points the clients' appSettings at this server in the test assembly's configuration (Dorsazo.Tests.dll.config).
+        /// Under Mono, RefreshSection reloads nothing, System.Web, which the clients load, puts in its own configuration
+        /// system, and tests/run runs the tests in the runner's own domain, whose config file is the runner's;
+        /// so System.Web is loaded first and then a new client configuration system is handed the edited configuration.
         /// </summary>
         void PointClientsHere()
         {
@@ -107,13 +121,14 @@ namespace Dorsazo.Tests
             config.AppSettings.Settings.Add("Dorsazo.SecurityWs.SecurityService", BaseUrl + "SecurityService.asmx");
             config.AppSettings.Settings.Remove("Dorsazo.NewsFeed");
             config.AppSettings.Settings.Add("Dorsazo.NewsFeed", BaseUrl + "news.rss");
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
             RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);
             Type clientSystem = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
             if (clientSystem != null)
-                typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)
-                    .SetValue(null, Activator.CreateInstance(clientSystem, true));
+            {
+                object system = Activator.CreateInstance(clientSystem, true);
+                clientSystem.GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, config);
+                typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, system);
+            }
         }
     }
 }
