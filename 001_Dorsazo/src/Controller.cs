@@ -360,9 +360,10 @@ namespace Dorsazo
 
 		private void SaveRegistrySettings()
 		{
+			RegistryKey RK = null;
 			try
 			{
-				RegistryKey RK = Registry.CurrentUser.CreateSubKey(c_RegistryKey);
+				RK = Registry.CurrentUser.CreateSubKey(c_RegistryKey);
 				
 				// An empty MemberID is not written, so any value saved earlier stays in the
 				// registry.
@@ -395,6 +396,12 @@ namespace Dorsazo
 			catch(Exception ex)
 			{
 				LogError.Write(ex.Message + "\n" + ex.StackTrace);
+			}
+			finally
+			{
+				// Closes the key on the exception path too; a second Close does nothing.
+				if (RK != null)
+					RK.Close();
 			}
 		}
 

@@ -79,15 +79,17 @@ namespace Dorsazo
                 dataService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);
 
                 DataLayerResult result = GetAuthorizationTicket();
-                // When sign-in fails, dataRetrieved stays null and that null is what gets passed
-                // on as the result. The failure code itself is not recorded on the payload.
+                // When sign-in fails, the failure is recorded on the payload below and the cache
+                // keeps what it holds.
                 if (result == DataLayerResult.Success)
                     dataRetrieved = dataService.GetLookupTables(m_Ticket, proxyInformation.MemberID);
+                else
+                    throw new ApplicationException("Sign-in failed: " + result);
                 payload.UpdateDataToReturn(dataRetrieved);
 
                 OfflineBlockBuilder manager = OfflineBlockBuilder.Instance;
                 //--For Refresh message, only update the cache if the map is dirty
-                if (!payload.IsRefreshMessage() || !payload.DataDefinition.Dirty)
+                if (!payload.IsRefreshMessage() || payload.DataDefinition.Dirty)
                 {
                     try
                     {
@@ -130,11 +132,13 @@ namespace Dorsazo
                 DataLayerResult result = GetAuthorizationTicket();
                 if (result == DataLayerResult.Success)
                     dataRetrieved = dataService.GetPrograms(m_Ticket, proxyInformation.MemberID);
+                else
+                    throw new ApplicationException("Sign-in failed: " + result);
                 payload.UpdateDataToReturn(dataRetrieved);
 
                 OfflineBlockBuilder manager = OfflineBlockBuilder.Instance;
                 //--For Refresh message, only update the cache if the map is dirty
-                if (!payload.IsRefreshMessage() || !payload.DataDefinition.Dirty)
+                if (!payload.IsRefreshMessage() || payload.DataDefinition.Dirty)
                 {
                     try
                     {
@@ -176,10 +180,11 @@ namespace Dorsazo
                 dataService.Proxy = DynamicWebProxy.GetDynamicWebProxy(new Uri(dataService.Url).Scheme, proxyInformation);                
 
                 DataLayerResult result = GetAuthorizationTicket();
-                // If sign-in fails, no upload happens and the payload comes back with no failure
-                // recorded.
+                // If sign-in fails, no upload happens and the failure is recorded on the payload.
                 if (result == DataLayerResult.Success)
                     dataService.UpdatePrograms(m_Ticket, proxyInformation.MemberID, dataSet);
+                else
+                    throw new ApplicationException("Sign-in failed: " + result);
 
                 return refDataPayload;
             }

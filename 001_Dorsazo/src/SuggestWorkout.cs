@@ -68,9 +68,11 @@ namespace Dorsazo
                 }
                 catch (Exception ex)
                 {
-                    // A failure while building or adding the row is only logged; the dialog still
-                    // closes with OK.
+                    // A failure while building or adding the row is logged and shown; the dialog
+                    // stays open with the text.
                     LogError.Write(ex.Message + "\r\n" + ex.StackTrace);
+                    MessageBox.Show("An error occurred processing your request.", "Save Workout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 // Reset so closing after a save does not prompt about lost changes.
                 _datamodified = false;

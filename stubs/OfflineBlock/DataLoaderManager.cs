@@ -45,8 +45,9 @@ namespace Microsoft.ApplicationBlocks.SmartClient.Offline
 		}
 
 		/// <summary>
-		/// Queues a refresh message for each definition whose expiry has passed, unless one already
-		/// waits, and returns when the next one is due (MaxValue for none). Called under the Gate.
+		/// Marks each definition whose expiry has passed Dirty and queues a refresh message for it,
+		/// unless one already waits, and returns when the next one is due (MaxValue for none). Called
+		/// under the Gate.
 		/// </summary>
 		internal DateTime QueueDueRefreshes(DateTime now)
 		{
@@ -55,6 +56,7 @@ namespace Microsoft.ApplicationBlocks.SmartClient.Offline
 			{
 				if (refresh.Due <= now)
 				{
+					refresh.Definition.Dirty = true;
 					if (!block.HoldsRefresh(refresh.Definition.OriginalKey))
 						block.Enqueue(new ReferenceCacheDataPayload(refresh.Definition, refresh.ServiceAgentGuid, refresh.ServiceAgentContext, true));
 					refresh.Due = now.AddSeconds(refresh.Definition.Expiry);

@@ -88,7 +88,7 @@ namespace Microsoft.ApplicationBlocks.SmartClient.Offline
 	/// <summary>
 	/// Names a piece of reference data: its cache key, its expiry in seconds (after which
 	/// DataLoaderManager queues a refresh), the online proxy method that loads it and the request data
-	/// handed to that method. Dirty is set when the data is stored and cleared by MarkAsClean.
+	/// handed to that method. Dirty is set when its expiry passes and cleared by MarkAsClean.
 	/// </summary>
 	public class ReferenceDataDefinition
 	{

@@ -30,9 +30,8 @@ namespace Microsoft.ApplicationBlocks.SmartClient.Offline
 		}
 
 		/// <summary>
-		/// Writes the data under the definition's key, replacing what was there, and marks the
-		/// definition Dirty until MarkAsClean. Null (OnlineProxy's result when sign-in fails) leaves
-		/// nothing under the key.
+		/// Writes the data under the definition's key, replacing what was there; MarkAsClean then
+		/// clears the definition's Dirty flag. Null leaves nothing under the key.
 		/// </summary>
 		public void Store(ReferenceDataDefinition definition, object data)
 		{
@@ -47,7 +46,6 @@ namespace Microsoft.ApplicationBlocks.SmartClient.Offline
 					using (FileStream stream = File.Create(file))
 						new BinaryFormatter().Serialize(stream, data);
 				}
-				definition.Dirty = true;
 				definitions[definition.OriginalKey] = definition;
 			}
 		}

@@ -97,6 +97,11 @@ namespace Dorsazo.Tests
             DataRow stored = window.dataLayer.DsPrograms.ProgramActuals.Select(string.Format("ExerciseID = {0} AND SetID = 1 AND ActualReps = 12", node.ExerciseID)).Single();
             Assert.Equal(DateTime.Today, ((DateTime)stored["DateLogged"]).Date);
             Assert.Equal(62.5m, stored["ActualLoad"]);
+
+            // A second save of the same day changes that entry.
+            actuals.Rows[0]["Reps [Actual]"] = 13;
+            Field<Button>(window.exerciseActuals, "btnUpdate").PerformClick();
+            Assert.Equal(13, Today(window.dataLayer.DsPrograms.ProgramActuals.Select(string.Format("ExerciseID = {0} AND SetID = 1", node.ExerciseID)), "DateLogged").Single()["ActualReps"]);
         }
 
         [Fact]
@@ -119,7 +124,7 @@ namespace Dorsazo.Tests
             NodeInfo node = window.exerciseActuals.SelectedExerciseInfo;
             DateTime[] days = window.dataLayer.DsPrograms.ProgramActuals.Select("ExerciseID = " + node.ExerciseID)
                 .Select(r => ((DateTime)r["DateLogged"]).Date).Distinct().OrderByDescending(d => d).Take(5).ToArray();
-            LinkLabel[] links = window.history.Controls.OfType<LinkLabel>().ToArray();
+            LinkLabel[] links = window.history.Controls.OfType<LinkLabel>().OrderBy(l => l.Top).ToArray();
             Assert.Equal(days.Select(d => d.ToString("MM/dd")), links.Select(l => l.Text.Substring(0, 5)));
 
             StartTests.Invoke(links[1], "OnClick", EventArgs.Empty);
@@ -127,6 +132,9 @@ namespace Dorsazo.Tests
             Assert.Equal(days[1], window.exerciseActuals.LoggedDate.Date);
             DataRow logged = window.dataLayer.DsPrograms.ProgramActuals.Select("ExerciseID = " + node.ExerciseID + " AND SetID = 1").First(r => ((DateTime)r["DateLogged"]).Date == days[1]);
             Assert.Equal(logged["ActualReps"].ToString(), Field<DataTable>(window.exerciseActuals, "tempProgramActuals").Rows[0]["Reps [Actual]"].ToString());
+
+            SelectExercise("Squat");
+            Assert.All(links, l => Assert.True(l.IsDisposed));
         }
 
         [Fact]
@@ -146,6 +154,11 @@ namespace Dorsazo.Tests
 
             Assert.Single(window.dataLayer.DsPrograms.HealthActuals.Select(string.Format("HealthId = {0} AND HealthValue = 80 AND HealthActualValue = 83", healthId)));
             Assert.Equal(new PointF(80, 83), window.chartValues[0]);
+
+            // A second save of the same day changes that entry.
+            values.Rows[0]["HealthActualValue"] = 84m;
+            Field<Button>(window.healthActuals, "btnUpdate").PerformClick();
+            Assert.Equal(84m, Today(window.dataLayer.DsPrograms.HealthActuals.Select("HealthId = " + healthId), "DateLogged").Single()["HealthActualValue"]);
         }
 
         [Fact]
@@ -168,6 +181,11 @@ namespace Dorsazo.Tests
             DataRow stored = window.dataLayer.DsPrograms.MeasurementActuals.Select(string.Format("MeasurementId = '{0}' AND MeasurementActualValue = 91.5", measurementId)).Single();
             Assert.Equal(DateTime.Today, ((DateTime)stored["MeasurementDate"]).Date);
             Assert.Equal(new PointF(90, 91.5f), window.chartValues[0]);
+
+            // A second save of the same day changes that entry.
+            values.Rows[0]["MeasurementActualValue"] = 92m;
+            Field<Button>(window.measurementActuals, "btnUpdate").PerformClick();
+            Assert.Equal(92m, Today(window.dataLayer.DsPrograms.MeasurementActuals.Select(string.Format("MeasurementId = '{0}'", measurementId)), "MeasurementDate").Single()["MeasurementActualValue"]);
         }
 
         [Fact]
@@ -266,6 +284,11 @@ namespace Dorsazo.Tests
         {
             grid.Refresh();
             return grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Displayed).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        }
+
+        private static DataRow[] Today(DataRow[] rows, string dateColumn)
+        {
+            return rows.Where(r => ((DateTime)r[dateColumn]).Date == DateTime.Today).ToArray();
         }
 
         internal static T Field<T>(object owner, string name)

@@ -58,6 +58,14 @@ namespace Dorsazo.Tests
                         ((ExerciseHistoryPanel)control).SelectedNodeInfo = new NodeInfo();
                         Assert.NotEqual(string.Empty, control.Controls[0].Text);
                     }
+                    if (control is NavigationPanelEx)
+                    {
+                        // Expanded before it has a DataSource, it paints only its image.
+                        StartTests.Invoke(control, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 50, 240, 0));
+                        StartTests.Invoke(control, "OnClick", EventArgs.Empty);
+                        control.Refresh();
+                        Application.DoEvents();
+                    }
                     form.Close();
                 }
             }
@@ -81,6 +89,19 @@ namespace Dorsazo.Tests
             BodyLibrary body = (BodyLibrary)typeof(BodyPanelEx).GetField("bodyLibrary", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(new BodyPanelEx());
             for (int i = 0; i < body.Count; i++)
                 Assert.NotNull(body[i].GetImageBitmap);
+        }
+
+        [Fact]
+        public void TheWindowsRegionLeavesOutTheTransparencyColourAlsoWhenItIsNamed()
+        {
+            Bitmap bitmap = new Bitmap(3, 1);
+            bitmap.SetPixel(0, 0, Color.White);
+            bitmap.SetPixel(1, 0, Color.Black);
+            bitmap.SetPixel(2, 0, Color.White);
+            Region region = ImageGraphics.BitmapToRegion(bitmap, Color.White);
+            Assert.False(region.IsVisible(0, 0));
+            Assert.True(region.IsVisible(1, 0));
+            Assert.False(region.IsVisible(2, 0));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Dorsazo.Tests
 
             Assert.Equal("First news", item.Title);
             Assert.Equal("Text", item.Description);
-            Assert.Null(item["Title"]);
+            Assert.Equal("First news", item["Title"]);
             Assert.Null(item.Link);
         }
     }

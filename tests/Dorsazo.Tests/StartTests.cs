@@ -100,6 +100,31 @@ namespace Dorsazo.Tests
         }
 
         [Fact]
+        public void ADueRefreshStoresItsDataAgainAndAFailedSignInKeepsTheCacheAndIsShown()
+        {
+            using (ProgramRun run = new ProgramRun())
+            {
+                BaseControllerUI window = run.Start();
+                window.controller.GoOnline();
+                ReferenceDataCache cache = OfflineBlockBuilder.Instance.ReferenceDataCache;
+                OnlineProxyContext getPrograms = new OnlineProxyContext("Cyvefen", "Dorsazo.OnlineProxy", "GetPrograms");
+                ServiceAgentContext callBack = new ServiceAgentContext("ProgramsDataAvailableCallBack");
+
+                // Expires each second, so refresh messages follow the first load.
+                ReferenceDataDefinition programs = new ReferenceDataDefinition("Dorsazo.Test", 1, getPrograms, window.controller.proxyInformation);
+                OfflineBlockBuilder.Instance.DataLoaderManager.LoadData(window.controller.ServiceAgentGuid, callBack, programs);
+                Assert.True(Dialogs.WaitFor(() => cache.Retrieve("Dorsazo.Test") != null));
+                cache.Store(programs, null);
+                Assert.True(Dialogs.WaitFor(() => cache.Retrieve("Dorsazo.Test") != null));
+
+                ProxyInformation wrong = new ProxyInformation { Email = ServerFixture.DemoEmail, Password = "wrong", MemberID = ServerFixture.DemoMemberId };
+                OfflineBlockBuilder.Instance.DataLoaderManager.LoadData(window.controller.ServiceAgentGuid, callBack, new ReferenceDataDefinition("Dorsazo.Test", 6000, getPrograms, wrong));
+                Assert.True(Dialogs.WaitFor(() => run.Dialogs.Messages.Any(m => m.Contains("Sign-in failed: AuthenticationFailure"))));
+                Assert.IsType<DataSetPrograms>(cache.Retrieve("Dorsazo.Test"));
+            }
+        }
+
+        [Fact]
         public void ASaveReachesTheServerAndAFailedSaveIsShown()
         {
             using (ProgramRun run = new ProgramRun())
@@ -126,6 +151,12 @@ namespace Dorsazo.Tests
                 Command(window, "Save").PerformClick();
 
                 Assert.True(Dialogs.WaitFor(() => run.Dialogs.Messages.Any(m => m.Contains("not in sync"))));
+
+                // A refused sign-in is shown too.
+                window.controller.proxyInformation.Password = "wrong";
+                window.dataLayer.DsPrograms.ProgramDetails.FindByProgramDetailID(detailId).Reps = 78;
+                Command(window, "Save").PerformClick();
+                Assert.True(Dialogs.WaitFor(() => run.Dialogs.Messages.Any(m => m.Contains("Sign-in failed: AuthenticationFailure"))));
             }
         }
 

@@ -125,7 +125,8 @@ namespace Dorsazo.Common
 				// callers own and should dispose what they get. A missing resource name makes
 				// GetObject return null and the Bitmap constructor throw before the null check is
 				// reached.
-				imageBitmap = new Bitmap((System.Drawing.Image)m_ResourceManager.GetObject(ImageResourceName));
+				using (System.Drawing.Image resourceImage = (System.Drawing.Image)m_ResourceManager.GetObject(ImageResourceName))
+					imageBitmap = new Bitmap(resourceImage);
 
 				if(imageBitmap != null){
 

@@ -64,15 +64,15 @@ namespace Dorsazo.Common
 			for(int j=0; j<Height; j++)
 				for(int i=0; i<Width; i++)
 				{
-                    // Exact Color equality, so a pixel must match the transparency color's ARGB
-                    // value to be left out.
-                    if(bitmap.GetPixel(i, j) == transparencyColor)
+                    // A pixel must match the transparency color's ARGB value to be left out; a
+                    // named color counts by its value.
+                    if(bitmap.GetPixel(i, j).ToArgb() == transparencyColor.ToArgb())
 						continue;
 					
 					int x0 = i;
 					// Extends the run to the next transparent pixel or the row end; the outer
 					// loop's i++ then skips that transparent pixel.
-					while((i<Width)&&(bitmap.GetPixel(i, j) != transparencyColor))
+					while((i<Width)&&(bitmap.GetPixel(i, j).ToArgb() != transparencyColor.ToArgb()))
 						i++;
 
 					// A run from x=3 through x=7 gives the rectangle (3, j, 5, 1).

@@ -164,7 +164,7 @@ namespace Dorsazo.Components
 			g.PageUnit = GraphicsUnit.Pixel;
 
 			// Using Double Buffering To Prevent Flicker...
-			Bitmap bufferBitmap = new Bitmap(BackgroundBitmap.Width, BackgroundBitmap.Height);
+			using(Bitmap bufferBitmap = new Bitmap(BackgroundBitmap.Width, BackgroundBitmap.Height))
 			using(Graphics gr = Graphics.FromImage(bufferBitmap))
 			{
 				// Use memory to generate image via buffer...

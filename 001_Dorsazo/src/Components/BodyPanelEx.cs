@@ -724,7 +724,7 @@ namespace Dorsazo.Components
 			cacheBitmap = (Bitmap) bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
 
 			// Using Double Buffering To Prevent Flicker...
-			Bitmap bufferBitmap = new Bitmap(cacheBitmap.Width, cacheBitmap.Height);
+			using(Bitmap bufferBitmap = new Bitmap(cacheBitmap.Width, cacheBitmap.Height))
 			using(Graphics gr = Graphics.FromImage(bufferBitmap))
 			{
 				// Use memory to generate image via buffer...

@@ -180,6 +180,10 @@ namespace Dorsazo.Components
 				{
 					components.Dispose();
 				}
+				expandingBitmap.Dispose();
+				collapsingBitmap.Dispose();
+				m_formatRight.Dispose();
+				m_formatEllipsis.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -271,6 +275,8 @@ namespace Dorsazo.Components
 			{
 				gNew.DrawImageUnscaled(cacheBitmap, imagePos.X, imagePos.Y);
 			}
+			gNew.Dispose();
+			b.Dispose();
 			g.DrawImageUnscaled(cacheBitmap, imagePos.X, imagePos.Y);
 
 			if (isExpanded)
@@ -285,18 +291,20 @@ namespace Dorsazo.Components
 		/// <param name="g"></param>
 		private void DrawAdvisorContents(Graphics g)
 		{
-			if (m_dataSource.Count != 0)
+			if (m_dataSource != null && m_dataSource.Count != 0)
 			{
 				Brush brush = Brushes.Black;
 
-				LinearGradientBrush gradientBrush = new LinearGradientBrush(new RectangleF(10f, 90f, 190f, 15f), Color.FromArgb(153, 204, 0), Color.Yellow, LinearGradientMode.Horizontal);
-				LinearGradientBrush myGradBrush = new LinearGradientBrush(new RectangleF(10f, 90f, 190f, 15f), Color.DarkGray, Color.White, LinearGradientMode.Horizontal);
-
-				g.DrawString(m_dataSource[0][1].ToString().Trim() + ": " + m_dataSource[0][2].ToString().Trim(), new Font("Tahoma", 8, FontStyle.Bold), gradientBrush, new RectangleF(15f, 90f, 165f, 15f), m_formatEllipsis); 
-				g.DrawString(m_dataSource[0][3].ToString().Trim() + ": " + m_dataSource[0][4].ToString().Trim(), new Font("Tahoma", 8, FontStyle.Bold), myGradBrush, new RectangleF(15f, 108f, 165f, 15f), m_formatEllipsis); 
-				g.DrawString(m_dataSource[0][5].ToString().Trim() + ": " + m_dataSource[0][6].ToString().Trim(), new Font("Tahoma", 8, FontStyle.Bold), myGradBrush, new RectangleF(15f, 126f, 165f, 15f), m_formatEllipsis); 
-				g.DrawString("Comments: ", new Font("Tahoma", 8, FontStyle.Bold), brush, new RectangleF(15f, 150f, 165f, 15f), m_formatEllipsis); 
-				g.DrawString(m_dataSource[0][7].ToString().Trim(), new Font("Tahoma", 8, FontStyle.Regular), brush, new RectangleF(15f, 165f, 165f, 125f), m_formatEllipsis); 
+				using (LinearGradientBrush gradientBrush = new LinearGradientBrush(new RectangleF(10f, 90f, 190f, 15f), Color.FromArgb(153, 204, 0), Color.Yellow, LinearGradientMode.Horizontal))
+				using (LinearGradientBrush myGradBrush = new LinearGradientBrush(new RectangleF(10f, 90f, 190f, 15f), Color.DarkGray, Color.White, LinearGradientMode.Horizontal))
+				using (Font boldFont = new Font("Tahoma", 8, FontStyle.Bold), regularFont = new Font("Tahoma", 8, FontStyle.Regular))
+				{
+					g.DrawString(m_dataSource[0][1].ToString().Trim() + ": " + m_dataSource[0][2].ToString().Trim(), boldFont, gradientBrush, new RectangleF(15f, 90f, 165f, 15f), m_formatEllipsis); 
+					g.DrawString(m_dataSource[0][3].ToString().Trim() + ": " + m_dataSource[0][4].ToString().Trim(), boldFont, myGradBrush, new RectangleF(15f, 108f, 165f, 15f), m_formatEllipsis); 
+					g.DrawString(m_dataSource[0][5].ToString().Trim() + ": " + m_dataSource[0][6].ToString().Trim(), boldFont, myGradBrush, new RectangleF(15f, 126f, 165f, 15f), m_formatEllipsis); 
+					g.DrawString("Comments: ", boldFont, brush, new RectangleF(15f, 150f, 165f, 15f), m_formatEllipsis); 
+					g.DrawString(m_dataSource[0][7].ToString().Trim(), regularFont, brush, new RectangleF(15f, 165f, 165f, 125f), m_formatEllipsis); 
+				}
 			}
 		}	
 		#endregion

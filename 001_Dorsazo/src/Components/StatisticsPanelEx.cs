@@ -105,6 +105,8 @@ namespace Dorsazo.Components
 				{
 					components.Dispose();
 				}
+				expandingBitmap.Dispose();
+				collapsingBitmap.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -296,10 +298,12 @@ namespace Dorsazo.Components
 
 			if(cacheBitmap != null) // draw menu (preserves transparency)
 			{
-				g.DrawImage(cacheBitmap, imagePos.X, imagePos.Y);
+				g.DrawImage(cacheBitmap, 0, 0);
 			}
 
 			graphics.DrawImage(b, imagePos.X, imagePos.Y);
+			g.Dispose();
+			b.Dispose();
 
 			// Draw contents if menu is on expanded state
 			if(isExpanded)
@@ -316,21 +320,23 @@ namespace Dorsazo.Components
 				RectangleF rectText = new RectangleF(15, 20, 185, 15);
 				System.Drawing.Brush brushText = Brushes.Black;
 				// The gradient runs left to right across the title box, from x 15 to 200.
-				System.Drawing.Drawing2D.LinearGradientBrush brushAccent = new 
+				using (System.Drawing.Drawing2D.LinearGradientBrush brushAccent = new 
 					System.Drawing.Drawing2D.LinearGradientBrush(rectText, Color.FromArgb(153, 204, 0), 
-					Color.Yellow, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+					Color.Yellow, System.Drawing.Drawing2D.LinearGradientMode.Horizontal))
+				using (Font titleFont = new Font("Tahoma", 8, FontStyle.Bold), textFont = new Font("Tahoma", 8, FontStyle.Regular))
+				{
+					// Column 0 of the first row is the title and must hold a string. The 15-pixel-high
+					// box fits one bold line.
+					g.DrawString((string)m_dataSource[0][0], titleFont, brushAccent, rectText, m_formatEllipsis);
 
-				// Column 0 of the first row is the title and must hold a string. The 15-pixel-high
-				// box fits one bold line.
-				g.DrawString((string)m_dataSource[0][0], new Font("Tahoma", 8, FontStyle.Bold), brushAccent, rectText, m_formatEllipsis);
+					// The body starts 3 pixels below the title box and is 60 pixels high, so it shows
+					// only a few lines of 8-point text.
+					rectText = new RectangleF(15, 38, 185, 60);
+					brushText = Brushes.DarkGray;
 
-				// The body starts 3 pixels below the title box and is 60 pixels high, so it shows
-				// only a few lines of 8-point text.
-				rectText = new RectangleF(15, 38, 185, 60);
-				brushText = Brushes.DarkGray;
-
-				// Column 1 of the first row must also hold a string.
-				g.DrawString((string)m_dataSource[0][1], new Font("Tahoma", 8, FontStyle.Regular), brushText, rectText,m_formatEllipsis);
+					// Column 1 of the first row must also hold a string.
+					g.DrawString((string)m_dataSource[0][1], textFont, brushText, rectText,m_formatEllipsis);
+				}
 			}
 
 				

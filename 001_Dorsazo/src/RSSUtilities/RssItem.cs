@@ -101,9 +101,10 @@ namespace Dorsazo.RSSUtilities
         /// <returns>String or null if doesn't exists</returns>
         protected string GetValue(string name)
         {
-            // Lookups do not lower-case the key, so the indexer with "Title" returns null even
-            // after SetAttribute("Title", ...).
-            return _attributes.ContainsKey(name) ? _attributes[name] : null;
+            // Lookups lower-case the key as SetAttribute does, so "Title" and "title" find the
+            // same attribute.
+            string nl = name.ToLower();
+            return _attributes.ContainsKey(nl) ? _attributes[nl] : null;
         }
     }
 }

@@ -394,7 +394,7 @@ namespace Dorsazo.UserControls
                             else
                             {
                                 DataRow newActualRow = this.m_DataLayer.DsPrograms.ProgramActuals.NewRow();
-                                newActualRow["ProgramActualID"] = Guid.NewGuid();
+                                newActualRow["ProgramActualID"] = actualRow == null ? dr["ProgramActualID"] : Guid.NewGuid();
                                 newActualRow["ProgramID"] = detailRow["ProgramID"];
                                 newActualRow["SessionID"] = detailRow["SessionID"];
                                 newActualRow["SetID"] = detailRow["SetID"];
@@ -523,6 +523,7 @@ namespace Dorsazo.UserControls
             catch (SqlException ex)
             {
                 LogError.Write(ex.Message + "\r\n" + ex.StackTrace);
+                MessageBox.Show("An error occurred processing your request.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

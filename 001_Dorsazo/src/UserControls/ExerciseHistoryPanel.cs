@@ -137,8 +137,10 @@ namespace Dorsazo.UserControls
 			Label lbl;
 			DateTime dateThen = DateTime.Now;
 
-			// This removes the previous labels. Their Click handlers are attached only in this
-			// method, and each rebuild attaches them again to the new labels.
+			// This removes and disposes the previous labels. Their Click handlers are attached only
+			// in this method, and each rebuild attaches them again to the new labels.
+			for (int i = this.Controls.Count - 1; i >= 0; i--)
+				this.Controls[i].Dispose();
 			this.Controls.Clear();
 
 
@@ -205,8 +207,8 @@ namespace Dorsazo.UserControls
 									linklbl.Text = labelText + " - " + (string)drv["MachineDesc"];
 									// This places the link at Y = 5 + 16 × listCount, for example
 									// 37 for the third link. Dock = Top below overrides the
-									// location, and the docked links stack in the order they were
-									// added.
+									// location; each link is brought to the front after it is
+									// added, so the docked links stack in the order they were added.
 									linklbl.Location = new Point(c_LinkLabelStartingX,c_LinkLabelStartingY + listCount * c_LinkLabelHeight);
 									// Links are 15 pixels narrower than the notice labels. The
 									// notice labels are 10 pixels narrower than the panel.
@@ -233,6 +235,7 @@ namespace Dorsazo.UserControls
 									// only this one.
 									linklbl.Tag = currentItemNodeInfo;	
 									this.Controls.Add(linklbl);
+									linklbl.BringToFront();
 
 									linklbl.Click += new System.EventHandler(LinkLabel_Click);
 									listCount++;
@@ -285,6 +288,7 @@ namespace Dorsazo.UserControls
 									currentItemNodeInfo.LogDate = (DateTime)drv["DateLogged"];
 									linklbl.Tag = currentItemNodeInfo;							
 									this.Controls.Add(linklbl);
+									linklbl.BringToFront();
 
 									linklbl.Click += new System.EventHandler(LinkLabel_Click);
 									listCount++;
@@ -334,6 +338,7 @@ namespace Dorsazo.UserControls
 									currentItemNodeInfo.LogDate = (DateTime)drv["MeasurementDate"];
 									linklbl.Tag = currentItemNodeInfo;		
 									this.Controls.Add(linklbl);
+									linklbl.BringToFront();
 
 									linklbl.Click += new System.EventHandler(LinkLabel_Click);
 									listCount++;

@@ -410,6 +410,7 @@ namespace Dorsazo.UserControls
             editForm.Mode = "Update";
             editForm.SelectedNodeInfo = currentNodeInfo;
             DialogResult result = editForm.ShowDialog();
+            editForm.Dispose();
 
             // The host is notified before the grid rebinds, so any handler still sees the old
             // rows.
@@ -448,6 +449,7 @@ namespace Dorsazo.UserControls
             }
 
             DialogResult result = editForm.ShowDialog();
+            editForm.Dispose();
 
             if (result.Equals(DialogResult.OK))
             {

@@ -338,7 +338,7 @@ namespace Dorsazo.UserControls
                         else
                         {
                             DataRow newRow = m_DataLayer.DsPrograms.HealthActuals.NewRow();
-                            newRow["HealthActualID"] = Guid.NewGuid();
+                            newRow["HealthActualID"] = rowToEdit == null ? row["HealthActualID"] : Guid.NewGuid();
                             newRow["HealthID"] = row["HealthID"];
                             newRow["DateLogged"] = this.LoggedDate;
                             newRow["MemberID"] = row["MemberID"];
@@ -439,6 +439,7 @@ namespace Dorsazo.UserControls
             catch (SqlException sqlex)
             {
                 LogError.Write(sqlex.Message + "\r\n" + sqlex.StackTrace);
+                MessageBox.Show("An error occurred processing your request.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -192,7 +192,7 @@ namespace Dorsazo.UserControls
 
                         // With no actual selected, the row is seeded from this member's most
                         // recent actual and gets a fresh MeasurementActualId. That id matches no
-                        // stored row, so a save inserts a new one.
+                        // stored row, so the first save inserts one under it.
                         if (MeasurementActualID == Guid.Empty)
                         {
                             drActual[0] = drvMeasurement["MeasurementID"];
@@ -385,7 +385,7 @@ namespace Dorsazo.UserControls
                         {
                             // Insert
                             DataRow newActualRow = m_DataLayer.DsPrograms.MeasurementActuals.NewRow();
-                            newActualRow["MeasurementActualID"] = Guid.NewGuid();
+                            newActualRow["MeasurementActualID"] = drActual == null ? drMeasurement["MeasurementActualID"] : Guid.NewGuid();
                             newActualRow["MeasurementID"] = drMeasurement["MeasurementID"];
                             newActualRow["MeasurementDate"] = LoggedDate;
                             newActualRow["MemberID"] = drMeasurement["MemberID"];
@@ -498,6 +498,7 @@ namespace Dorsazo.UserControls
             catch (SqlException sqlEx)
             {
                 LogError.Write(sqlEx.Message + "\r\n" + sqlEx.StackTrace);
+                MessageBox.Show("An error occurred processing your request.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
