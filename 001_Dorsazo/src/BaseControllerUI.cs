@@ -200,7 +200,7 @@ namespace Dorsazo
 			AddCommand("Refresh", delegate { controller.GetLookUpTables(); controller.GetPrograms(); });
 			AddCommand("Save", delegate { SavePrograms(); });
 			AddCommand("Suggest workout", delegate { ShowSuggestWorkout(); });
-			AddCommand("About", delegate { new AboutForm(controller).ShowDialog(this); });
+			AddCommand("About", delegate { using (AboutForm about = new AboutForm(controller)) about.ShowDialog(this); });
 			AddCommand("Exit", delegate { Close(); });
 			basePanel.Controls.Add(commands);
 			lblStatus = new Label();
@@ -482,9 +482,9 @@ namespace Dorsazo
 
 		private void ShowSuggestWorkout()
 		{
-			SuggestWorkout suggest = new SuggestWorkout(dataLayer, controller.proxyInformation.MemberID, controller);
-			if (suggest.ShowDialog(this) == DialogResult.OK)
-				SavePrograms();
+			using (SuggestWorkout suggest = new SuggestWorkout(dataLayer, controller.proxyInformation.MemberID, controller))
+				if (suggest.ShowDialog(this) == DialogResult.OK)
+					SavePrograms();
 		}
 
 		private static void OpenLink(string url)

@@ -315,11 +315,12 @@ namespace Dorsazo
 		#region Registry Management
 		public void LoadRegistrySettings()
 		{
+			RegistryKey RK = null;
 			try
 			{
 				// If the key is missing, the method returns early. The field defaults stay in
 				// place and ConfigureProxy is not called.
-				RegistryKey RK = Registry.CurrentUser.OpenSubKey(c_RegistryKey);
+				RK = Registry.CurrentUser.OpenSubKey(c_RegistryKey);
 				if(RK == null)
 					return;
 
@@ -355,6 +356,12 @@ namespace Dorsazo
 			catch(Exception ex)
 			{
 				LogError.Write(ex.Message + "\n" + ex.StackTrace);
+			}
+			finally
+			{
+				// Closes the key on the exception path too; a second Close does nothing.
+				if (RK != null)
+					RK.Close();
 			}
 		}
 

@@ -720,7 +720,10 @@ namespace Dorsazo.Components
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 			g.PageUnit = GraphicsUnit.Pixel;
 
-			// Reloaded on every paint so the picture follows SelectedIndex.
+			// Reloaded on every paint so the picture follows SelectedIndex; the one it replaces is
+			// disposed.
+			if (cacheBitmap != null)
+				cacheBitmap.Dispose();
 			cacheBitmap = (Bitmap) bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
 
 			// Using Double Buffering To Prevent Flicker...

@@ -107,6 +107,8 @@ namespace Dorsazo.Components
 				}
 				expandingBitmap.Dispose();
 				collapsingBitmap.Dispose();
+				m_formatRight.Dispose();
+				m_formatEllipsis.Dispose();
 			}
 			base.Dispose(disposing);
 		}
