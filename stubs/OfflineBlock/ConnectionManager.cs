@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (Controller): the connection state, which the user switches with GoOnline and GoOffline
+// Dorsazo (Controller): the connection state, which the user switches with GoOnline and GoOffline
 // and which OfflineBlockBuilder.Start sets from whether the network is up. The queue runs only while
 // Connected; Controller shows every other state as offline.
 using System;

@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (DataLayer, ClientServiceAgent): queues loads of reference data, and refreshes of it
+// Dorsazo (DataLayer, ClientServiceAgent): queues loads of reference data, and refreshes of it
 // each time a definition's expiry (in seconds) passes while the block lives.
 using System;
 using System.Collections.Generic;

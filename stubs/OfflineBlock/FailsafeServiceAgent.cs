@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (Controller): the receiver of the payloads whose run failed, and its event.
+// Dorsazo (Controller): the receiver of the payloads whose run failed, and its event.
 using System;
 using Microsoft.ApplicationBlocks.SmartClient.Messaging;
 

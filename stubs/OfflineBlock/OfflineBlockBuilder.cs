@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (Controller, DataLayer, OnlineProxy, ClientServiceAgent): the single block that holds
+// Dorsazo (Controller, DataLayer, OnlineProxy, ClientServiceAgent): the single block that holds
 // its parts, the queue of payloads, the registered service agents and the worker thread.
 //
 // Threading: one background worker thread runs the queued payloads, one at a time in queue order,

@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (DataLayer, OnlineProxy, ClientServiceAgent): the payloads that the queue carries and
+// Dorsazo (DataLayer, OnlineProxy, ClientServiceAgent): the payloads that the queue carries and
 // the contexts that name the online proxy method that runs a payload and the agent's call-back that
 // receives its result.
 using System;

@@ -1,5 +1,5 @@
 // A replacement of Microsoft's Smart Client Offline Application Block, written from its callers in
-// 001_Dorsazo (Controller, DataLayer, OnlineProxy): the reference data cache, kept on disk across runs.
+// Dorsazo (Controller, DataLayer, OnlineProxy): the reference data cache, kept on disk across runs.
 //
 // Folder: the environment variable OFFLINE_BLOCK_CACHE when it is set and not empty, else the user's
 // local application data folder + "OfflineBlock". It is read when the block is made, so a test sets
