@@ -743,10 +743,10 @@ namespace Dorsazo.DataWs {
             #region Fields
             private DataColumn columnWeekDayID;
             private DataColumn columnDescription;
-            private WeekDaysRowChangeEventHandler bm;
-            private WeekDaysRowChangeEventHandler bn;
-            private WeekDaysRowChangeEventHandler bo;
-            private WeekDaysRowChangeEventHandler bp;
+            private WeekDaysRowChangeEventHandler weekDaysRowChanging;
+            private WeekDaysRowChangeEventHandler weekDaysRowChanged;
+            private WeekDaysRowChangeEventHandler weekDaysRowDeleting;
+            private WeekDaysRowChangeEventHandler weekDaysRowDeleted;
             #endregion
             #region Events
             public event WeekDaysRowChangeEventHandler WeekDaysRowDeleted {
@@ -754,11 +754,11 @@ namespace Dorsazo.DataWs {
                 // from several threads does not lose handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bp += value;
+                    this.weekDaysRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bp -= value;
+                    this.weekDaysRowDeleted -= value;
                 }
             }
             #endregion
@@ -890,16 +890,16 @@ namespace Dorsazo.DataWs {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bn != null)) {
-                    this.bn(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
+                if ((this.weekDaysRowChanged != null)) {
+                    this.weekDaysRowChanged(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bm != null)) {
-                    this.bm(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
+                if ((this.weekDaysRowChanging != null)) {
+                    this.weekDaysRowChanging(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
                 }
             }
             
@@ -908,16 +908,16 @@ namespace Dorsazo.DataWs {
                 base.OnRowDeleted(e);
                 // Handlers subscribed through WeekDaysRowDeleted are invoked here after the base
                 // deletion notice.
-                if ((this.bp != null)) {
-                    this.bp(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
+                if ((this.weekDaysRowDeleted != null)) {
+                    this.weekDaysRowDeleted(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bo != null)) {
-                    this.bo(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
+                if ((this.weekDaysRowDeleting != null)) {
+                    this.weekDaysRowDeleting(this, new WeekDaysRowChangeEvent(((WeekDaysRow)(e.Row)), e.Action));
                 }
             }
             

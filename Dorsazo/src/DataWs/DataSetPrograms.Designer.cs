@@ -2741,7 +2741,7 @@ namespace Dorsazo.DataWs {
             public event HealthActualsRowChangeEventHandler HealthActualsRowChanged;
             
             public event HealthActualsRowChangeEventHandler HealthActualsRowDeleting;
-            private HealthActualsRowChangeEventHandler dq;
+            private HealthActualsRowChangeEventHandler healthActualsRowDeleted;
             
             /// <summary>
             ///Occurs when a row was successfully deleted.
@@ -2749,11 +2749,11 @@ namespace Dorsazo.DataWs {
             public event HealthActualsRowChangeEventHandler HealthActualsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dq += value;
+                    this.healthActualsRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dq -= value;
+                    this.healthActualsRowDeleted -= value;
                 }
             }
             
@@ -2887,8 +2887,8 @@ namespace Dorsazo.DataWs {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dq != null)) {
-                    this.dq(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
+                if ((this.healthActualsRowDeleted != null)) {
+                    this.healthActualsRowDeleted(this, new HealthActualsRowChangeEvent(((HealthActualsRow)(e.Row)), e.Action));
                 }
             }
             
