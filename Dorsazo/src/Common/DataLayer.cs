@@ -61,7 +61,7 @@ namespace Dorsazo.Common
         {
             string applicationId = "Cyvefen";
             String ConfigurationId = "Dorsazo.OnlineProxy";
-            String methodName1 = "GetLookUpTables";
+            String methodName = "GetLookUpTables";
             string storageSource = "Dorsazo.LookUpTables";
             string eventHandlerName = "LookUpTablesDataAvailableCallBack";
             m_Controller = controller;
@@ -90,18 +90,18 @@ namespace Dorsazo.Common
                     else
                         return dataLayerResult;
                 }
-                //Step 15: Cache data
+                // Cache data
                 OfflineBlockBuilder offlineBlockBuilder = OfflineBlockBuilder.Instance;
-                OnlineProxyContext onlineContext = new OnlineProxyContext(applicationId, ConfigurationId, methodName1);
+                OnlineProxyContext onlineContext = new OnlineProxyContext(applicationId, ConfigurationId, methodName);
                 ServiceAgentContext context = new ServiceAgentContext(eventHandlerName);
                 // The lookup tables are stored with 6000 where programs use 600; both are passed
                 // to ReferenceDataDefinition as the same argument.
-                ReferenceDataDefinition loadProgramRefDataDef = new ReferenceDataDefinition(storageSource, 6000, onlineContext, m_Controller.proxyInformation);
+                ReferenceDataDefinition loadLookUpTablesRefDataDef = new ReferenceDataDefinition(storageSource, 6000, onlineContext, m_Controller.proxyInformation);
                 offlineBlockBuilder.DataLoaderManager.LoadData(m_Controller.ServiceAgentGuid, context,
-                    loadProgramRefDataDef);
+                    loadLookUpTablesRefDataDef);
                 // Only reached after the service returned data, so the cache is never overwritten
                 // with a null set.
-                offlineBlockBuilder.ReferenceDataCache.Store(loadProgramRefDataDef, dataSet);
+                offlineBlockBuilder.ReferenceDataCache.Store(loadLookUpTablesRefDataDef, dataSet);
                 // Marks the newly stored data clean so the offline block treats it as current.
                 offlineBlockBuilder.ReferenceDataCache.MarkAsClean(storageSource);
             }
@@ -124,7 +124,7 @@ namespace Dorsazo.Common
         {
             string applicationId = "Cyvefen";
             String ConfigurationId = "Dorsazo.OnlineProxy";
-            String methodName1 = "GetPrograms";
+            String methodName = "GetPrograms";
             string storageSource = "Dorsazo.Programs1";
             string eventHandlerName = "ProgramsDataAvailableCallBack";
             m_Controller = controller;
@@ -149,9 +149,9 @@ namespace Dorsazo.Common
                     else
                         return dataLayerResult;
                 }
-                //Step 15: Cache data
+                // Cache data
                 OfflineBlockBuilder offlineBlockBuilder = OfflineBlockBuilder.Instance;
-                OnlineProxyContext onlineContext = new OnlineProxyContext(applicationId, ConfigurationId, methodName1);
+                OnlineProxyContext onlineContext = new OnlineProxyContext(applicationId, ConfigurationId, methodName);
                 ServiceAgentContext context = new ServiceAgentContext(eventHandlerName);
                 ReferenceDataDefinition loadProgramRefDataDef = new ReferenceDataDefinition(storageSource, 600, onlineContext, m_Controller.proxyInformation);
                 offlineBlockBuilder.DataLoaderManager.LoadData(m_Controller.ServiceAgentGuid, context,
