@@ -139,7 +139,7 @@ namespace Dorsazo
 			catch (Exception ex)
 			{
 				MessageBox.Show(baseControllerUI, "The application is exiting because of following error. \n" + 
-					ex.Message + (char) 32 + ex.StackTrace + (char) 32 + ex.Source + (char) 32 + (ex.InnerException != null ? ex.InnerException.ToString() : string.Empty), "BaseControllerUI");
+					ex.Message + ' ' + ex.StackTrace + ' ' + ex.Source + ' ' + (ex.InnerException != null ? ex.InnerException.ToString() : string.Empty), "BaseControllerUI");
 				throw ex;
 			}
 
@@ -248,15 +248,15 @@ namespace Dorsazo
 
 		private void ClientSALookUpTablesDataAvailableEvent (object sender, DataAvailableEventArgs args)
 		{
-			// The service result is cast to DataSet. A null result leaves the UI unchanged.
-			DataSet ds = (DataSet) args.GetAppData;
+			// A null result leaves the UI unchanged.
+			DataSet ds = args.GetAppData;
 			if (ds != null)
 				baseControllerUI.UpdateLookUpTables(ds);
 		}
 
 		private void ClientSAProgramsDataAvailableEvent (object sender, DataAvailableEventArgs args)
 		{
-			DataSet ds = (DataSet) args.GetAppData;
+			DataSet ds = args.GetAppData;
 			if (ds != null)
 				baseControllerUI.UpdatePrograms(ds);
 		}
@@ -396,7 +396,7 @@ namespace Dorsazo
 				RK.SetValue("ShowWizard", Convert.ToInt32(m_ShowWizard));
 				// SetValue stores a bool as its string form, "True" or "False". Convert.ToBoolean
 				// on load accepts that form.
-				RK.SetValue ("DataCachedV2", Convert.ToBoolean (datacachedv2));
+				RK.SetValue ("DataCachedV2", datacachedv2);
 				RK.SetValue ("MemberPoints", proxyInformation.Points);
 				RK.Close();
 			}
