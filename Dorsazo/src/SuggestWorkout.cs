@@ -16,7 +16,7 @@ namespace Dorsazo
             InitializeComponent();
             // Member type 3 gets the gold header; every other type keeps the green header set by
             // the designer.
-            if (controller.proxyInformation.MemberTypeId == 3)
+            if (controller.proxyInformation.MemberTypeId == (int) MemberType.Gold)
                 this.pnlTop.BackgroundImage = Localize.About_Header_Gold;
             m_DataLayer = dl;
             m_MemberID = memberid;
