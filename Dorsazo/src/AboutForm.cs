@@ -157,18 +157,18 @@ namespace Dorsazo
 		private void AboutForm_Load(object sender, System.EventArgs e)
 		{
 
-			AssemblyCopyrightAttribute productInfo = (AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyCopyrightAttribute));
+			AssemblyCopyrightAttribute copyrightInfo = (AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyCopyrightAttribute));
 			AssemblyDescriptionAttribute descriptionInfo = (AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyDescriptionAttribute));
 
 			// Load product information
 			this.lblDescription.Text = descriptionInfo.Description;
 			this.lblVersion.Text = "Version: " + Application.ProductVersion;
-			this.lblCopyright.Text = productInfo.Copyright;
+			this.lblCopyright.Text = copyrightInfo.Copyright;
 			this.linkDorsazoWeb.Links[0].LinkData = "http://www.dorsazo.example/";
 
 			// Load assembly dependency information.
-			AssemblyName[] assemblyName = Assembly.GetExecutingAssembly().GetReferencedAssemblies();
-			foreach (AssemblyName assembly in assemblyName)
+			AssemblyName[] referencedAssemblies = Assembly.GetExecutingAssembly().GetReferencedAssemblies();
+			foreach (AssemblyName assembly in referencedAssemblies)
 			{
 				System.Windows.Forms.ListViewItem listItem = this.listComponents.Items.Add(assembly.Name);
 				listItem.SubItems.Add(assembly.Version.ToString());
