@@ -44,13 +44,11 @@ namespace Dorsazo.Common
         {
             #region Create Exercise List
 
-            DataSet programsDS = new DataSet();
-            DataSet lookupsDS = new DataSet();
             _datalayer = dl;
 
             // Get Datasets
-            programsDS = _datalayer.DsPrograms;
-            lookupsDS = _datalayer.DsLookupTables;
+            DataSet programsDS = _datalayer.DsPrograms;
+            DataSet lookupsDS = _datalayer.DsLookupTables;
 
             _Exercises = new SortableBindingList<ExerciseMembers>();
 
@@ -153,7 +151,7 @@ namespace Dorsazo.Common
                 {
                     // IndexOf returns -1 for an item that is not in the list, and that value is
                     // stored in _previous.
-                    int index = _Exercises.IndexOf((ExerciseMembers)value);
+                    int index = _Exercises.IndexOf(value);
 
                     if (_previous != index)
                     {
