@@ -408,7 +408,7 @@ namespace Dorsazo.Components
 				string.Empty));
 			
 			// Update Cached Bitmap From First Item In Library
-			cacheBitmap = (Bitmap) bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
+			cacheBitmap = bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
 
 			// Sound files are looked up in a SoundFiles folder beside the executable, for example
 			// StartupPath\SoundFiles\2.wav.
@@ -724,7 +724,7 @@ namespace Dorsazo.Components
 			// disposed.
 			if (cacheBitmap != null)
 				cacheBitmap.Dispose();
-			cacheBitmap = (Bitmap) bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
+			cacheBitmap = bodyLibrary[bodyLibrary.SelectedIndex].GetImageBitmap;
 
 			// Using Double Buffering To Prevent Flicker...
 			using(Bitmap bufferBitmap = new Bitmap(cacheBitmap.Width, cacheBitmap.Height))
