@@ -84,13 +84,13 @@ namespace Dorsazo.RSSUtilities
         public void SetAttribute(string name, string val)
         {
             // Keys are lower-cased on insert, so "Title" and "title" count as the same attribute.
-            string nl = name.ToLower();
+            string key = name.ToLower();
             // The first value for a key wins; later duplicates are ignored rather than overwriting
             // it.
-            if (!Attributes.ContainsKey(nl))
+            if (!Attributes.ContainsKey(key))
             {
                 // Values are trimmed, and a null value throws NullReferenceException here.
-                Attributes.Add(nl, val.Trim());
+                Attributes.Add(key, val.Trim());
             }
         }
 
@@ -103,8 +103,8 @@ namespace Dorsazo.RSSUtilities
         {
             // Lookups lower-case the key as SetAttribute does, so "Title" and "title" find the
             // same attribute.
-            string nl = name.ToLower();
-            return _attributes.ContainsKey(nl) ? _attributes[nl] : null;
+            string key = name.ToLower();
+            return _attributes.ContainsKey(key) ? _attributes[key] : null;
         }
     }
 }
