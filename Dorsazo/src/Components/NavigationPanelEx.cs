@@ -135,7 +135,7 @@ namespace Dorsazo.Components
 		protected static readonly Region expandMinButton = new Region(new Rectangle(6,5,175,10));
 		protected static readonly Region collapseMinButton = new Region(new Rectangle(6, 235, 175, 10));
 		private static readonly Point expandPos = new Point(3, 0);
-		private static readonly Point collapsePos = new Point(3, (231));
+		private static readonly Point collapsePos = new Point(3, 231);
 
 		protected Bitmap cacheBitmap = null;
 		protected Bitmap expandingBitmap = null;
