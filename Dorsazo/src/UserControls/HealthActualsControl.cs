@@ -109,7 +109,7 @@ namespace Dorsazo.UserControls
         {
             try
             {
-                decimal val = Convert.ToDecimal(expression);
+                Convert.ToDecimal(expression);
 
                 return true;
             }
@@ -123,7 +123,7 @@ namespace Dorsazo.UserControls
         {
             try
             {
-                int val = Convert.ToInt32(expression);
+                Convert.ToInt32(expression);
                 return true;
             }
             catch
@@ -427,8 +427,8 @@ namespace Dorsazo.UserControls
                     {
                         if (UpdateHealthClicked != null)
                         {
-                            EventArgs New_e = new EventArgs();
-                            UpdateHealthClicked(this, New_e);
+                            EventArgs args = new EventArgs();
+                            UpdateHealthClicked(this, args);
                             // Changes are accepted only when a handler is attached. Otherwise they
                             // stay pending and GetSelectedHealth will prompt for them later.
                             tempHealth.AcceptChanges();
@@ -449,11 +449,10 @@ namespace Dorsazo.UserControls
         /// </summary>
         private void UpdateChart()
         {
-            Type t = _baseUI.GetType();
-            MethodInfo usm = t.GetMethod("UpdateHealthChart");
-            object[] p = new object[1];
-            p[0] = tempHealth;
-            usm.Invoke(_baseUI, p);
+            MethodInfo updChart = _baseUI.GetType().GetMethod("UpdateHealthChart");
+            object[] args = new object[1];
+            args[0] = tempHealth;
+            updChart.Invoke(_baseUI, args);
         }
 
         private void dgvHealthActual_MouseEnter(object sender, EventArgs e)

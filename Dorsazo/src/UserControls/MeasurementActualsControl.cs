@@ -115,7 +115,7 @@ namespace Dorsazo.UserControls
             {
                 // Uses the current culture. For example, "12.5" and 3 pass, "abc" fails, and a
                 // null reference converts to 0 and passes.
-                Decimal result = Convert.ToDecimal(expression);
+                Convert.ToDecimal(expression);
                 return true;
             }
             catch
@@ -214,10 +214,10 @@ namespace Dorsazo.UserControls
                             }
 
                             drActual[3] = drvMeasurement["MemberId"];
-                            drActual[4] = DateTime.Now; ;
+                            drActual[4] = DateTime.Now;
                             drActual[5] = DateTime.Now;
                             drActual[6] = Guid.NewGuid();
-                            drActual[7] = DateTime.Now; ;
+                            drActual[7] = DateTime.Now;
                         }
                         else
                         {
@@ -281,8 +281,8 @@ namespace Dorsazo.UserControls
 
                     // Blocks new rows on the DataView the grid is bound to, in addition to the
                     // grid's own AllowUserToAddRows setting.
-                    CurrencyManager cmValidContact = (CurrencyManager)this.BindingContext[dgvMeasurementActual.DataSource, dgvMeasurementActual.DataMember];
-                    DataView dvGrid = (DataView)cmValidContact.List;
+                    CurrencyManager cm = (CurrencyManager)this.BindingContext[dgvMeasurementActual.DataSource, dgvMeasurementActual.DataMember];
+                    DataView dvGrid = (DataView)cm.List;
                     dvGrid.AllowNew = false;
 
                     SizeGridColumns();
