@@ -18,7 +18,7 @@ namespace Dorsazo.UserControls
 		private const int c_LinkLabelHeight = 16;				
 
 		// public Event Handlers                        
-		public delegate void HistoryLinkClickedHandler(Dorsazo.Common.NodeInfo m_SelectedNodeInfo);
+		public delegate void HistoryLinkClickedHandler(Dorsazo.Common.NodeInfo nodeInfo);
 		public event HistoryLinkClickedHandler HistoryLinkClicked;		
 
 		// Design Time Properties

@@ -134,15 +134,15 @@ namespace Dorsazo.UserControls
 
         /// <summary>
         /// Expanded height is the header plus one template row height per row plus 25. For example,
-        /// with a 22-pixel row template and 5 rows, d = 135. Collapsed, the control shrinks to its
+        /// with a 22-pixel row template and 5 rows, contentHeight = 135. Collapsed, the control shrinks to its
         /// MinimumSize height of 30 and the grid is hidden.
         /// </summary>
         private void SetControlSize()
         {
             if (Maximized)
             {
-                int d = (dataGridView1.RowTemplate.Height * dataGridView1.Rows.Count) + 25;
-                int largeHeight = ghMyHealth.Height + d;                
+                int contentHeight = (dataGridView1.RowTemplate.Height * dataGridView1.Rows.Count) + 25;
+                int largeHeight = ghMyHealth.Height + contentHeight;                
 
                 this.Size = new System.Drawing.Size(this.Size.Width, largeHeight);
                 contentPanel.Visible = true;
