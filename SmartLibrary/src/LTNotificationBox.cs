@@ -82,7 +82,7 @@ namespace SmartLibrary
 					// A bottom-right theme stores Base_Location as an offset from the virtual
 					// screen's bottom-right corner, so it is normally negative; for example a
 					// width of 1920 and an X of -390 give 1530.
-					if(this.ixTheme.Base_Location_Bottom_Right == true)
+					if(this.ixTheme.Base_Location_Bottom_Right)
 					{
 						// Setting a theme resets the remembered location to the theme's base
 						// position and discards any earlier one.
@@ -266,7 +266,7 @@ namespace SmartLibrary
 				Point myPoint = new Point(SystemInformation.VirtualScreen.Width - 390, SystemInformation.VirtualScreen.Height - 140);
 				if(this.ixTheme != null)
 				{
-					if(this.ixTheme.Base_Location_Bottom_Right == true)
+					if(this.ixTheme.Base_Location_Bottom_Right)
 					{
 						myPoint.X = SystemInformation.VirtualScreen.Width + this.ixTheme.Base_Location.X;
 						myPoint.Y = SystemInformation.VirtualScreen.Height + this.ixTheme.Base_Location.Y;
@@ -325,8 +325,8 @@ namespace SmartLibrary
 			{
 				myNotify.NotificationBoxImage = LTRenderEngine.DrawNotificationBox(this.ixTheme, this.ixIcon, this.ixSmallIcon1, this.ixSmallIcon2);
 			}
-			myNotify.EventMessageClicked += new LTEventHandler(this.ixNotify_EventMessageClicked);
-			myNotify.Closed += new EventHandler(this.ixNotify_Closed);
+			myNotify.EventMessageClicked += new LTEventHandler(this.myNotify_EventMessageClicked);
+			myNotify.Closed += new EventHandler(this.myNotify_Closed);
 			// A new Random per call is seeded from the clock, so two boxes shown in quick
 			// succession can get the same identifier; identifiers are not guaranteed unique.
 			Random myRandom = new Random();
@@ -341,7 +341,7 @@ namespace SmartLibrary
 		/// Clicks from every form this component opens are forwarded to its own subscribers, with
 		/// the form as sender.
 		/// </summary>
-		private void ixNotify_EventMessageClicked(object ioSender, LTEvent ioEvent)
+		private void myNotify_EventMessageClicked(object ioSender, LTEvent ioEvent)
 		{
 			if(this.ixEventMessageClicked != null)
 			{
@@ -352,7 +352,7 @@ namespace SmartLibrary
 		/// The position where a form closes becomes the remembered location, so a box the user
 		/// moved reopens there when RememberLocation is true.
 		/// </summary>
-		private void ixNotify_Closed(object ioSender, EventArgs ioEvent)
+		private void myNotify_Closed(object ioSender, EventArgs ioEvent)
 		{
 			this.ixLastLocation.X = ((Form)ioSender).Left;
 			this.ixLastLocation.Y = ((Form)ioSender).Top;
