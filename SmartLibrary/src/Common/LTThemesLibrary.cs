@@ -42,7 +42,7 @@ namespace SmartLibrary.Common
 		{
 			// Loads at most once per process. A null assembly leaves the flag unset, so a later
 			// call with a real assembly can still load.
-			if ((ixIsInitialized == false) && (!(ioAssembly == null)))
+			if (!ixIsInitialized && ioAssembly != null)
 			{
 				// The flag is set before loading is attempted, so a failed load is not retried on
 				// the next call.
@@ -82,7 +82,7 @@ namespace SmartLibrary.Common
 				finally
 				{
 					// Close the store
-					if (!(lixStream == null))
+					if (lixStream != null)
 					{
 						// The stream is closed whether or not deserialization succeeded.
 						lixStream.Close();
