@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace Dorsazo.Tests
 {
     /// <summary>
-    /// Answers the modal dialogs that a job opens on the test's thread: a Windows Forms timer
+    /// Answers the modal dialogs that the program opens on the test's thread: a Windows Forms timer
     /// records each message box's text and answers it with Answer, and hands any other new modal
     /// form to OnForm.
     /// </summary>
