@@ -47,6 +47,22 @@ namespace Dorsazo.Tests
         }
 
         [Fact]
+        public void TheFirstClickOnTheCurrentRowOfAnotherListLoadsItsExercise()
+        {
+            SelectExercise("Squat");
+            DataGridView grid = Field<DataGridView>(window.exerciseLists.Controls[0], "dataGridView1");
+            Assert.Equal(0, grid.CurrentCell.RowIndex);
+            Assert.Equal("Bench press", grid["exerciseNameDataGridViewTextBoxColumn", 0].Value);
+
+            // A click as Mono makes it: the grid is focused, then gets the press on its current cell.
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, 0, false);
+            grid.Focus();
+            Assert.True(Dialogs.WaitFor(() => grid.Focused));
+            StartTests.Invoke(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0));
+            Assert.Equal(grid["exerciseIdDataGridViewTextBoxColumn", 0].Value, window.exerciseActuals.SelectedExerciseInfo.ExerciseID);
+        }
+
+        [Fact]
         public void EveryExerciseListShowsItsPodcastColumnBeforeAndAfterARowIsChosen()
         {
             window.tabs.SelectedTab = window.exercisesPage;

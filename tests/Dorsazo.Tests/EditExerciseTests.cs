@@ -109,6 +109,28 @@ namespace Dorsazo.Tests
         }
 
         [Fact]
+        public void DeletingTheLastRowOfTheListKeepsTheRowsBeforeIt()
+        {
+            foreach (int exercise in new[] { 3, 5 })
+                Click("addTSMenu", edit =>
+                {
+                    edit.cboExercise.SelectedValue = exercise;
+                    edit.cboWeekDay.SelectedValue = 2;
+                    edit.grdSets["Reps", 0].Value = "10";
+                    edit.grdSets["Load", 0].Value = "20";
+                    edit.btnOK.PerformClick();
+                });
+            Grid.Focus();
+            Grid.CurrentCell = Grid["exerciseNameDataGridViewTextBoxColumn", 1];
+            Assert.Equal("Squat", Grid.CurrentCell.Value);
+
+            dialogs.Answer = DialogResult.Yes;
+            Click("deleteTSMenu", null);
+            Assert.Equal(new object[] { "Bench press" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["exerciseNameDataGridViewTextBoxColumn"].Value));
+            Assert.Equal(new object[] { 5 }, Sets().Where(r => (bool)r["IsDeleted"]).Select(r => r["ExerciseID"]));
+        }
+
+        [Fact]
         public void AnEmptyChoiceIsRefusedAndCancelChangesNothing()
         {
             bool stayedOpen = false;

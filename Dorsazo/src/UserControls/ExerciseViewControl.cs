@@ -175,6 +175,9 @@ namespace Dorsazo.UserControls
             {
                 _store = ExerciseStore.GetExerciseStore(Datalayer, ProgramId, SessionId);
 
+                // The grid is unbound while the list is replaced: Mono's grid moves to the old
+                // position before the binding source brings it within a shorter list.
+                dataGridView1.DataSource = null;
                 ExerciseBS.DataSource = _store.Exercises;
                 dataGridView1.DataSource = ExerciseBS;
 
@@ -362,6 +365,16 @@ namespace Dorsazo.UserControls
                 }
             }
 
+        }
+
+        /// <summary>
+        /// The current row is reported when the grid gets the focus, as a click on it chooses it:
+        /// Mono raises no RowEnter for a click on the current row of a grid without focus.
+        /// </summary>
+        private void dataGridView1_GotFocus(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentCell != null)
+                dataGridView1_RowEnter(dataGridView1, new DataGridViewCellEventArgs(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentCell.RowIndex));
         }
 
         /// <summary>
@@ -693,6 +706,7 @@ namespace Dorsazo.UserControls
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.dataGridView1.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_RowEnter);
+            this.dataGridView1.GotFocus += new System.EventHandler(this.dataGridView1_GotFocus);
             this.dataGridView1.MouseEnter += new System.EventHandler(this.dataGridView1_MouseEnter);
             this.dataGridView1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dataGridView1_MouseClick);
             this.dataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView1_CellFormatting);
